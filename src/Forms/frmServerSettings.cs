@@ -1,0 +1,111 @@
+using System;
+using System.Windows.Forms;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
+
+namespace WindowsApplication.Forms
+{
+    public partial class frmServerSettings : RadForm
+    {
+        public frmServerSettings()
+        {
+            InitializeComponent();
+        }
+
+
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+
+            WindowsApplication.Properties.Settings.Default.AutoReconnectDelay = int.Parse(txtAutoReconnectInterval.Text);
+            WindowsApplication.Properties.Settings.Default.LiveServer1BCastIP = txtBroadcastServer1.Text;
+            WindowsApplication.Properties.Settings.Default.LiveServer1BCastPort = txtBroadcastServer1Port.Text;
+            WindowsApplication.Properties.Settings.Default.LiveServer2BCastIP = txtBroadcastServer2.Text;
+            WindowsApplication.Properties.Settings.Default.LiveServer2BCastPort = txtBroadcastServer2Port.Text;
+            WindowsApplication.Properties.Settings.Default.DemoServerIP = txtDemoServer1.Text;
+            WindowsApplication.Properties.Settings.Default.DemoServerPort = int.Parse(txtDemoServer1Port.Text);
+            WindowsApplication.Properties.Settings.Default.DemoServer2IP = txtDemoServer2.Text;
+            WindowsApplication.Properties.Settings.Default.DemoServer2Port = txtDemoServer2Port.Text;
+            WindowsApplication.Properties.Settings.Default.LiveServerIP = txtLiveServer1.Text;
+            WindowsApplication.Properties.Settings.Default.LiveServerPort = int.Parse(txtLiveServer1Port.Text);
+            WindowsApplication.Properties.Settings.Default.LiveServer2IP = txtLiveServer2.Text;
+            WindowsApplication.Properties.Settings.Default.LiveServer2Port = txtLiveServer2Port.Text;
+            WindowsApplication.Properties.Settings.Default.Password = txtPassword.Text;
+            WindowsApplication.Properties.Settings.Default.doPingDelay = int.Parse(txtPingInterval.Text);
+            WindowsApplication.Properties.Settings.Default.LoginId = txtUsername.Text;
+            WindowsApplication.Properties.Settings.Default.AutoLogin = chkAutoLogin.Checked;
+            WindowsApplication.Properties.Settings.Default.AutoReconnect = chkAutoReconnect.Checked;
+            WindowsApplication.Properties.Settings.Default.BeepConnectionLost = chkBeepOnConnectionLost.Checked;
+            WindowsApplication.Properties.Settings.Default.BeepOrderConfirmation = chkBeepOnOrderConfirmation.Checked;
+            WindowsApplication.Properties.Settings.Default.BeepReconnectSuccessful = chkBeepOnReconnect.Checked;
+            WindowsApplication.Properties.Settings.Default.BeepTradeConfirmation = chkBeepOnTradeConfirmation.Checked;
+            WindowsApplication.Properties.Settings.Default.isDebug = chkLogFile.Checked;
+            WindowsApplication.Properties.Settings.Default.isLogErrorsOnly = !chkLogFile.Checked;
+            WindowsApplication.Properties.Settings.Default.doPing = chkPingOnRegularInterval.Checked;
+            WindowsApplication.Properties.Settings.Default.Save();
+            WindowsApplication.Properties.Settings.Default.Reload();
+
+            RadMessageBox.Show("Settings are saved, now you can login");
+            this.Close();
+        }
+
+        private void frmServerSettings_Load(object sender, EventArgs e)
+        {
+            chkAutoLogin.CheckedChanged += new EventHandler(chkAutoLogin_CheckedChanged);
+            chkAutoReconnect.CheckedChanged += new EventHandler(chkAutoLogin_CheckedChanged);
+            chkBeepOnConnectionLost.CheckedChanged += new EventHandler(chkAutoLogin_CheckedChanged);
+            chkBeepOnOrderConfirmation.CheckedChanged += new EventHandler(chkAutoLogin_CheckedChanged);
+            chkBeepOnReconnect.CheckedChanged += new EventHandler(chkAutoLogin_CheckedChanged);
+            chkBeepOnTradeConfirmation.CheckedChanged += new EventHandler(chkAutoLogin_CheckedChanged);
+            chkLogFile.CheckedChanged += new EventHandler(chkAutoLogin_CheckedChanged);
+            chkPingOnRegularInterval.CheckedChanged += new EventHandler(chkAutoLogin_CheckedChanged);
+            btnRead_Click(sender, e);
+        }
+
+        private void btnRead_Click(object sender, EventArgs e)
+        {
+            txtAutoReconnectInterval.Text = WindowsApplication.Properties.Settings.Default.AutoReconnectDelay.ToString();
+            txtBroadcastServer1.Text = WindowsApplication.Properties.Settings.Default.LiveServer1BCastIP;
+            txtBroadcastServer1Port.Text = WindowsApplication.Properties.Settings.Default.LiveServer1BCastPort;
+            txtBroadcastServer2.Text = WindowsApplication.Properties.Settings.Default.LiveServer2BCastIP;
+            txtBroadcastServer2Port.Text = WindowsApplication.Properties.Settings.Default.LiveServer2BCastPort;
+            txtDemoServer1.Text = WindowsApplication.Properties.Settings.Default.DemoServerIP;
+            txtDemoServer1Port.Text = WindowsApplication.Properties.Settings.Default.DemoServerPort.ToString();
+            txtDemoServer2.Text = WindowsApplication.Properties.Settings.Default.DemoServer2IP;
+            txtDemoServer2Port.Text = WindowsApplication.Properties.Settings.Default.DemoServer2Port;
+            txtLiveServer1.Text = WindowsApplication.Properties.Settings.Default.LiveServerIP;
+            txtLiveServer1Port.Text = WindowsApplication.Properties.Settings.Default.LiveServerPort.ToString();
+            txtLiveServer2.Text = WindowsApplication.Properties.Settings.Default.LiveServer2IP;
+            txtLiveServer2Port.Text = WindowsApplication.Properties.Settings.Default.LiveServer2Port;
+            txtPassword.Text = WindowsApplication.Properties.Settings.Default.Password;
+            txtPingInterval.Text = WindowsApplication.Properties.Settings.Default.doPingDelay.ToString();
+            txtUsername.Text = WindowsApplication.Properties.Settings.Default.LoginId;
+            chkAutoLogin.Checked= WindowsApplication.Properties.Settings.Default.AutoLogin;
+            chkAutoReconnect.Checked = WindowsApplication.Properties.Settings.Default.AutoReconnect ;
+            chkBeepOnConnectionLost.Checked = WindowsApplication.Properties.Settings.Default.BeepConnectionLost ;
+            chkBeepOnOrderConfirmation.Checked = WindowsApplication.Properties.Settings.Default.BeepOrderConfirmation ;
+            chkBeepOnReconnect.Checked = WindowsApplication.Properties.Settings.Default.BeepReconnectSuccessful ;
+            chkBeepOnTradeConfirmation.Checked = WindowsApplication.Properties.Settings.Default.BeepTradeConfirmation ;
+            chkLogFile.Checked = WindowsApplication.Properties.Settings.Default.isDebug ;
+            chkPingOnRegularInterval.Checked = WindowsApplication.Properties.Settings.Default.doPing ;
+        }
+
+        private void chkAutoLogin_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckBox chk = (CheckBox)sender;
+            if (chk.Checked)
+            {
+                chk.Text = "Yes";
+            }
+            else
+            {
+                chk.Text = "No";
+            }
+        }
+    }
+}
