@@ -13,7 +13,6 @@ namespace WindowsApplication
     public partial class MarketWatchControl : UserControl
     {
         WindowsApplication.Classes.clsMarketwatch.updateBuySellPriceDelegate currBuySellDelegate;
-        private Xceed.Grid.GridControl grdMarketWatch;
 
         /// <summary>
         /// Applies one tick to the row of its scrip. Unknown scrips give no row and the tick is

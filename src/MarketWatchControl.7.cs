@@ -13,9 +13,5 @@ namespace WindowsApplication
         /// subscribe to.
         /// </summary>
         public delegate void callSubscribeBroadcast(string[] scripCodeList);
-        /// <summary>
-        /// Width and height passed as pixel sizes.
-        /// </summary>
-        public delegate void sizeChangeDelegate(Int32 width, Int32 height);
     }
 }

@@ -17,15 +17,7 @@ namespace WindowsApplication
 {
     public partial class frmMarketWatch : RadForm
     {
-        private clsMarketwatch.updateBuySellPriceDelegate currBuySellDelegate;
-
-        private ToolStripMenuItem gridToolStripMenuItem;
-
         private ToolStripMenuItem titleBarToolStripMenuItem;
-
-        private Profile profile;
-
-        private GridControl grdMarketWatch;
 
         private void sizeToFitToolStripMenuItem_Click(object sender, EventArgs e)
         {

@@ -13,8 +13,6 @@ namespace WindowsApplication
     /// </summary>
     public partial class frmMarketWatch : RadForm
     {
-        private Xceed.Grid.GridControl grdMarketWatch;
-
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>

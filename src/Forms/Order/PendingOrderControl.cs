@@ -15,11 +15,6 @@ namespace WindowsApplication.Forms.Order
         private bool isDock = false;
         private object refreshObject = new object();
 
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         public PendingOrderControl()
         {
             InitializeComponent();

@@ -28,32 +28,6 @@ namespace WindowsApplication.Forms.View
         #region "Constructor"
         private Classes.clsMarketwatch.updateTradeConfirmationDelegate objTradeRefresh;
         private Classes.clsMarketwatch.updateBuySellPriceDelegate currBuySellDelegate;
-
-        public NetPositionControl()
-        {
-
-            InitializeComponent();
-
-            this.objTradeRefresh = new Classes.clsMarketwatch.updateTradeConfirmationDelegate(Me_updateTrade);
-            Classes.clsMarketwatch.TradeConfirmationEvent += this.objTradeRefresh;
-
-            this.currBuySellDelegate = new Classes.clsMarketwatch.updateBuySellPriceDelegate(Me_updateBuySellPrice);
-            Classes.clsMarketwatch.BuySellPriceEvent += this.currBuySellDelegate;
-
-
-            this.DateTimePickerFrom.Value = DateTime.Now;
-            this.DateTimePickerTo.Value = DateTime.Now;
-
-            try
-            {
-                if (this.DesignMode) return;
-
-            }
-            catch (ObjectDisposedException ex)
-            {
-                Classes.write_error(ex);
-            }
-        }
         #endregion
 
         #region "  Variable Declaration   "
@@ -1368,95 +1342,7 @@ namespace WindowsApplication.Forms.View
         private Xceed.Grid.SummaryCell cellSummaryRow1SellAvg22;
         private Xceed.Grid.SummaryCell cellSummaryRow1MarketPrice22;
 
-        private void NetPositionControl_Load(object sender, System.EventArgs e)
-        {
-            ContextMenuStrip ctrmenu = new ContextMenuStrip();
-            ToolStripSeparator tsp = new ToolStripSeparator();
-            tsp.Width = 1;
-            ctrmenu.Items.Add(tsp);
-            this.ContextMenuStrip = ctrmenu;
-            this.componentChanged = false;
-            if (this.IsDisposed) return;
-            this.radCalculator1.Location = new Point((screenWdth / 2) - 152, 25);
 
-            
-            
-                if (this.DesignMode)
-                {
-                    return;
-                }
-
-                if (!registry.IsUserRegistryExist(User_Registry.RegistryNetPositionClient, MainModuleBullion.RegKey))
-                {
-
-
-                    if (!Directory.Exists(registry.RegistryPathPostfix(User_Registry.RegistryNetPositionClient, MainModuleBullion.RegKey)))
-                    {
-                        try
-                        {
-                            Directory.CreateDirectory(registry.RegistryPathPostfix(User_Registry.RegistryNetPositionClient, MainModuleBullion.RegKey));
-
-                        }
-                        catch (Exception ex) { }
-                    }
-                }
-
-
-                this.GridControl1.SuspendLayout();
-                this.GridControl1.FixedColumns.Clear();
-                this.GridControl1.Columns.Clear();
-                try
-                {
-                    string oResult = System.Text.Encoding.UTF8.GetString((byte[])(MainModuleBullion.IGlobal_service.DoWorkResult(new MelvazoWcfDataService.clsMarketWatch("GetModel", 18).ToString())));
-
-                    dataSetScrip.ReadXmlSchema(new StringReader(oResult));
-
-                    Classes.GridSettingLoad d = new Classes.GridSettingLoad();
-                    d.LoadGridLayout(this.GridControl1, dataSetScrip.Tables[0], new StringReader(oResult));
-                }
-                catch (Exception ex)
-                { Classes.write_error(ex); }
-                finally
-                {
-                    this.GridControl1.Columns.Clear();
-                    this.GridControl1.ResumeLayout();
-                }
-            
-        }
-
-        private void Me_updateTrade(string pTradeRef)
-        {
-        }
-
-        /// <summary>
-        /// To Update Buy and Sell rate event. 
-        /// </summary>
-        /// <param name="BuyPrice"></param>
-        /// <param name="SellPrice"></param>
-        private void Me_updateBuySellPrice(string BuyPrice, string SellPrice)
-        {
-            try
-            {
-                this.btnRefresh.PerformClick();
-
-            }
-            catch (Exception ex)
-            {
-                Classes.write_error(ex);
-            }
-        }
-
-
-
-        #endregion
-
-        #region "  Refresh button refresh is clicked  "
-
-        private void btnRefresh_Click(object sender, EventArgs e)
-        {
-            
-          
-        }
 
 
 

@@ -22,6 +22,9 @@ namespace WindowsApplication.Forms.View
     public partial class frmNetPosition : RadForm
     {
         bool isDock = false;
+        WindowsApplication.Classes.clsMarketwatch.updateTradeConfirmationDelegate objTradeRefresh = null;
+        WindowsApplication.Classes.clsMarketwatch.updateBuySellPriceDelegate currBuySellDelegate = null;
+        DataSetNetPosition.NetPositionRow drNet;
 
         DataSetNetPosition.NetPositionDataTable dtNet = new DataSetNetPosition.NetPositionDataTable();
 
