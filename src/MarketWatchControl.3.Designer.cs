@@ -10,13 +10,9 @@ namespace WindowsApplication {
     using System.Xml.Serialization;
 
 
-    using WindowsApplication.Localization;
 
-    using WindowsApplication.DataAccess;
 
-    using WindowsApplication.DataAccess.Helper;
 
-    using WindowsApplication.DataAccess.Protocol;
 
     using Telerik.WinControls;
 
@@ -26,7 +22,6 @@ namespace WindowsApplication {
 
     using Xceed.Editors;
 
-    using WindowsApplication.BussinessLogic;
 
     
 

@@ -1,6 +1,5 @@
 namespace WindowsApplication
 {
-    using CapsAdjustment;
     using System;
     using System.ComponentModel;
     using System.Data;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Xceed.Grid;
 using System.Data.SqlClient;
-using WindowsApplication.CapsSE;
 using System.Drawing;
 
 namespace WindowsApplication

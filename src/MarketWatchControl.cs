@@ -2,28 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Reflection;
-using WindowsApplication.Classes.FolderManager;
-using System.Jenga.Common.Notification;
-using System.Jenga.Common.Notification.Interface;
-using System.Jenga.Common.Notification.Type;
-using System.Jenga.Common;
-using Caps.Model;
 using WindowsApplication.Properties;
 using System.Drawing;
 
-using WindowsApplication.ServiceClass;
 using WindowsApplication.Forms.Order;
 using WindowsApplication.Classes;
 using WindowsApplication.Forms.ContexMenuForm;
-using WindowsApplication.LanguageDictionary;
 using WindowsApplication.Dataset;
 using WindowsApplication.DataSetTableAdapters;
 using Xceed.Grid;
-using CARE;
-using WindowsApplication.Forms.Base;
 using Xceed.Grid.Collections;
 
-using WindowsApplication.Forms.Base.EventArgs;
 using System.Threading;
 using Xceed.Grid.Editors;
 
@@ -82,7 +71,7 @@ namespace WindowsApplication
         {
             try
             {
-                clsLogFile.toLog(LogLevel.Trace, MethodBase.GetCurrentMethod().Name);
+                clsLogFile.toLog(5, MethodBase.GetCurrentMethod().Name);
 
                 if (!checkForm(frmPlaceBuyOrders))
                 {
@@ -102,7 +91,7 @@ namespace WindowsApplication
         {           
             try
             {
-                clsLogFile.toLog(LogLevel.Trace, MethodBase.GetCurrentMethod().Name);
+                clsLogFile.toLog(5, MethodBase.GetCurrentMethod().Name);
 
                 foreach (Form frm in Application.OpenForms)                
                 if (form == frm)

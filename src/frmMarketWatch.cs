@@ -22,7 +22,7 @@ namespace WindowsApplication
     {
         private Classes.clsMarketwatch.updateBuySellPriceDelegate currBuySellDelegate;
         Hashtable scripFinder = new Hashtable();
-        private callSubscribeBroadcast currSubcribeBroadcast;
+        private MarketWatchControl.callSubscribeBroadcast currSubcribeBroadcast;
         public int gridMaxHeight = 0;
         private bool doPopUp;
         private ToolTip toolTip1;

@@ -1,4 +1,3 @@
-using WindowsApplication.Member_login;
 using Telerik.WinControls.UI;
 using System.ServiceModel;
 using System.Security.Cryptography.X509Certificates;

@@ -1656,6 +1656,8 @@ namespace WindowsApplication.VOTSServer {
         }
     }
     
+    // The client reads no column of tblSecurity (getScripMaster has no caller), so it has none.
+    // A table without columns does not pass the XmlSerializer under Mono; a server sends null.
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class SeriesMasterDataset : global::System.Data.DataSet {
         

@@ -141,7 +141,7 @@ namespace VOTSServers
             {
                 // Past trades are dated in days before today, so history screens always have
                 // recent rows to show.
-                DateTime tradeTime = DateTime.Today.AddDays(-Number(row["DaysAgo"])).Add(TimeSpan.Parse(row["Time"], CultureInfo.InvariantCulture));
+                DateTime tradeTime = DateTime.Today.AddDays(-int.Parse(row["DaysAgo"])).Add(TimeSpan.Parse(row["Time"], CultureInfo.InvariantCulture));
                 Scrip scrip = data.FindScrip(row["ScripCode"]);
                 Trade trade = new Trade();
                 trade.TradeNumber = (long)Number(row["TradeNo"]);
@@ -158,7 +158,7 @@ namespace VOTSServers
                 trade.OrderTime = tradeTime;
                 trade.TradeTime = tradeTime;
                 if (row["DeliveredDaysAgo"] != "-")
-                    trade.DeliveryDate = DateTime.Today.AddDays(-Number(row["DeliveredDaysAgo"])).AddHours(17);
+                    trade.DeliveryDate = DateTime.Today.AddDays(-int.Parse(row["DeliveredDaysAgo"])).AddHours(17);
                 data.Trades.Add(trade);
             }
             return data;

@@ -14,15 +14,11 @@ using WindowsApplication.Forms.Charting;
 using Xceed.Grid;
 using System.Data.OleDb;
 using Xceed.Grid.Collections;
-using WindowsApplication.Dataset.MarketWatch;
-using WindowsApplication.SettingsForms;
-using WindowsApplication.Dataset.ScripMasterDataset;
+using static WindowsApplication.Dataset.MarketWatch;
+using static WindowsApplication.Dataset.ScripMasterDataset;
 using WindowsApplication.VOTSServer;
-using WindowsApplication.CMSServer;
 using System.Security.Cryptography;
 using System.ServiceModel;
-using WindowsApplication.Extensions;
-using WindowsApplication.Admin_Module_Forms;
 using Xceed.Grid.Editors;
 using DataRow = Xceed.Grid.DataRow;
 

@@ -41,6 +41,9 @@ namespace WindowsApplication.Forms.Charting
                 currTipsDelegate = new clsMarketwatch.updateTipsDelegate(updateTips);
                 clsMarketwatch.tipsDelegateList.Add(currTipsDelegate);
 
+                // The designer's size leaves the dock, the summary and the status strip no room,
+                // so the terminal opens over the whole working area of the screen.
+                this.Bounds = Screen.PrimaryScreen.WorkingArea;
                 placeToolWindows();
 
                 // The status strip holds the waiting bar shown while reconnecting, the margin and
@@ -111,7 +114,7 @@ namespace WindowsApplication.Forms.Charting
             toolTabStrip12.Controls.Add(Chartwindow);
             toolTabStrip12.Controls.Add(toolWindow3);
             toolTabStrip12.SelectedIndex = 0;
-            toolTabStrip12.SizeInfo.AbsoluteSize = new Size(0, 200);
+            toolTabStrip12.SizeInfo.AbsoluteSize = new Size(0, 150);
 
             radDock1.Orientation = Orientation.Horizontal;
             radDock1.Controls.Add(toolTabStrip11);

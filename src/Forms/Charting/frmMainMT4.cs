@@ -18,7 +18,6 @@ using WindowsApplication.Forms;
 using WindowsApplication.Forms.Charting;
 using WindowsApplication.Forms.Order;
 using WindowsApplication.Forms.View;
-using WindowsApplication.Forms.Masters;
 using WindowsApplication.Forms.Market;
 using Telerik.WinControls.Elements;
 using System.ServiceModel;
@@ -47,8 +46,8 @@ namespace WindowsApplication.Forms.Charting
             PoweredByUserControl objPoweredByControl = new PoweredByUserControl();
 
 
-            frmDeliveryPendingWithControl objDeliveryTrades;
-            frmDeliveryLiftedWithControl objDeliveryLifted ;
+            frmDeliveryTrades objDeliveryTrades;
+            frmDeliveryLifted objDeliveryLifted ;
    
             
             ToolWindow toolWindowLongTermTips;
@@ -106,7 +105,7 @@ namespace WindowsApplication.Forms.Charting
 
             Xceed.Grid.DataRow currRow,currRowTips;
             Classes.clsMarketwatch.updateBuySellPriceDelegate currBuySellDelegate;
-            callSubscribeBroadcast currSubcribeBroadcast;
+            MarketWatchControl.callSubscribeBroadcast currSubcribeBroadcast;
             bool doPopUp;
 
             ToolTip toolTip1;

@@ -9,7 +9,8 @@ namespace WindowsApplication.Forms.ContexMenuForm
     /// <summary>
     /// Column profile of the market watch (MarketWatch.col). Neither market-watch caller re-reads the
     /// file after the dialog, so the saved layout is applied here to the grid of the control passed
-    /// in, or else of the owning form (frmMarketWatch sets itself as Owner).
+    /// in, or else of the owning form (frmMarketWatch sets itself as Owner); both name it
+    /// grdMarketWatch.
     /// </summary>
     public class frmMarketWatchColumnProfile : frmColumnProfile
     {
@@ -31,9 +32,13 @@ namespace WindowsApplication.Forms.ContexMenuForm
         {
             try
             {
-                Xceed.Grid.GridControl grid = findGrid(marketWatchControl != null ? (Control)marketWatchControl : this.Owner);
-                if (grid == null)
+                Control host = marketWatchControl != null ? (Control)marketWatchControl : this.Owner;
+                if (host == null)
                     return;
+                Control[] found = host.Controls.Find("grdMarketWatch", true);
+                if (found.Length == 0)
+                    return;
+                Xceed.Grid.GridControl grid = (Xceed.Grid.GridControl)found[0];
                 foreach (Profile.tblColumnProfileRow row in tblColumnProfile.Rows)
                 {
                     grid.Columns[row.colId].VisibleIndex = row.colPos;
@@ -45,19 +50,6 @@ namespace WindowsApplication.Forms.ContexMenuForm
             {
                 clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex, 0);
             }
-        }
-
-        private static Xceed.Grid.GridControl findGrid(Control parent)
-        {
-            if (parent == null)
-                return null;
-            foreach (Control child in parent.Controls)
-            {
-                Xceed.Grid.GridControl grid = child as Xceed.Grid.GridControl ?? findGrid(child);
-                if (grid != null)
-                    return grid;
-            }
-            return null;
         }
     }
 }

@@ -5,13 +5,9 @@ using System.Text;
 
 using System.Configuration;
 using WindowsApplication.Classes;
-using WindowsForms.KillTaskbar;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
-using CapsGold.Contracts;
-using LeadWinForm.Core;
-using LeadWinForm.Classes;
 using Telerik.WinControls.UI;
 
 namespace WindowsApplication.Forms.Order

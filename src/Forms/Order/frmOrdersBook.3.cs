@@ -1,6 +1,5 @@
 namespace WindowsApplication.Forms.Order
 {
-    using Languages;
     using Telerik.WinControls.UI;
     using Xceed.Grid;
 

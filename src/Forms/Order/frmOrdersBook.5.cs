@@ -7,13 +7,7 @@ using Xceed.Compression;
 using Xceed.Compression.Formats;
 using Xceed.Grid;
 using Xceed.Grid.Editors;
-using Library.Common;
-using BCL;
 using System.ServiceModel;
-using WindowsApplication.Member;
-using WindowsApplication.PackAgent;
-using Library.CmonEntity;
-using WindowsApplication.Forms.CommonForms;
 
 namespace WindowsApplication.Forms.Order
 {

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Resources;
 
-using SCOMGUIF.Common;
-using SCOMGUIF.Forms.Orders;
 using Telerik.WinControls;
 namespace WindowsApplication.Forms.Order
 {

@@ -1,11 +1,9 @@
 using System.Data;
 using System.Windows.Forms;
-using WindowsApplication.BusinessLogic;
 using Xceed.Compression.Formats;
 using Xceed.Editors;
 using WindowsApplication.Dataset;
 using Xceed.Grid;
-using WindowsApplication.DataLayer;
 using Telerik.WinControls.UI;
 
 namespace WindowsApplication.Forms.Order

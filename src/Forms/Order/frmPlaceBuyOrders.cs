@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ServiceModel;
-using VOTSBridge.Common;
 using Telerik.WinControls;
 using WindowsApplication.Classes;
 
@@ -593,7 +592,7 @@ namespace WindowsApplication.Forms.Order
                             WindowsApplication.Classes.clsMarketwatch.vots.placeOrder(ddlExch.Text, radDropDownListOrderType.Text, txtCode.Text, txtScrip.Text, long.Parse(txtQty.Text), long.Parse(txtQty.Text), decimal.Parse(txtPrice.Text), txtClientCode.Text, "EOSESS", "B", decimal.Parse(txtTriggerPrice.Text));
                             // The log line records currUsername rather than txtClientCode. Its
                             // last field is txtPrice, not the trigger price.
-                            clsLogFile.toLog((int)InfoType.Routine, "placeOrder(" + ddlExch.Text + "," + txtCode.Text + "," + txtScrip.Text + "," + txtQty.Text + "," + txtQty.Text + "," + txtPrice.Text + "," + WindowsApplication.Classes.clsMarketwatch.currUsername + ", B ," + txtPrice.Text);
+                            clsLogFile.toLog(5, "placeOrder(" + ddlExch.Text + "," + txtCode.Text + "," + txtScrip.Text + "," + txtQty.Text + "," + txtQty.Text + "," + txtPrice.Text + "," + WindowsApplication.Classes.clsMarketwatch.currUsername + ", B ," + txtPrice.Text);
 
                             WindowsApplication.Classes.clsMarketwatch.alerts.setLog("Order Submitted", WindowsApplication.Classes.clsConst.statusColors.buy, false);
                         }

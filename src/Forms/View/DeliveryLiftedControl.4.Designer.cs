@@ -12,9 +12,6 @@ namespace WindowsApplication.Forms.View
     using Xceed.Grid;
     using Xceed.Grid.Editors;
     using Xceed.Editors;
-    using WindowsApplication.Class;
-    using MessageFormat;
-    using AIXL.Models;
 
     public partial class DeliveryLiftedControl 
   {

@@ -35,31 +35,29 @@ namespace WindowsApplication.Forms.View
             // 
             // lblMargin
             // 
-            this.lblMargin.Location = new System.Drawing.Point(3, 6);
+            this.lblMargin.Dock = System.Windows.Forms.DockStyle.Left;
+            this.lblMargin.Location = new System.Drawing.Point(0, 0);
             this.lblMargin.Name = "lblMargin";
-            this.lblMargin.Size = new System.Drawing.Size(60, 18);
+            this.lblMargin.Size = new System.Drawing.Size(50, 30);
             this.lblMargin.TabIndex = 0;
             this.lblMargin.Text = "Margin";
+            this.lblMargin.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // txtMargin
             // 
-            this.txtMargin.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMargin.Location = new System.Drawing.Point(3, 30);
-            this.txtMargin.Multiline = true;
+            this.txtMargin.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtMargin.Location = new System.Drawing.Point(50, 0);
             this.txtMargin.Name = "txtMargin";
             this.txtMargin.ReadOnly = true;
-            this.txtMargin.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtMargin.Size = new System.Drawing.Size(194, 67);
+            this.txtMargin.Size = new System.Drawing.Size(330, 20);
             this.txtMargin.TabIndex = 1;
             // 
             // btnRefresh
             // 
-            this.btnRefresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnRefresh.Location = new System.Drawing.Point(127, 3);
+            this.btnRefresh.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnRefresh.Location = new System.Drawing.Point(380, 0);
             this.btnRefresh.Name = "btnRefresh";
-            this.btnRefresh.Size = new System.Drawing.Size(70, 24);
+            this.btnRefresh.Size = new System.Drawing.Size(70, 30);
             this.btnRefresh.TabIndex = 2;
             this.btnRefresh.Text = "&Refresh";
             this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
@@ -68,11 +66,11 @@ namespace WindowsApplication.Forms.View
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.lblMargin);
             this.Controls.Add(this.txtMargin);
+            this.Controls.Add(this.lblMargin);
             this.Controls.Add(this.btnRefresh);
             this.Name = "MarginControl";
-            this.Size = new System.Drawing.Size(200, 100);
+            this.Size = new System.Drawing.Size(450, 30);
             this.Load += new System.EventHandler(this.MarginControl_Load);
             this.ResumeLayout(false);
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using WindowsApplication.Dataset;
 using WindowsApplication.Classes;
 using WindowsApplication.DatasetAdmin;
 

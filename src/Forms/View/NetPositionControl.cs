@@ -5,20 +5,13 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using WindowsApplication.Classes;
-using WindowsApplication.Classes.clsEnquiry;
 using System.ServiceModel;
-using WindowsApplication.MelvazoWcfDataService;
 using Xceed.Grid.Serializer;
 using Xceed.Grid.Persistence;
-using WindowsApplication.App_Code;
 using Xceed.Grid;
-using WindowsApplication.Forms.TradingWin;
 using WindowsApplication.Dataset.DataSetNetPositionBullionTableAdapters;
 using Xceed.Grid.Editors;
-using WindowsApplication.Forms.Rates;
 using WindowsApplication.Dataset;
-using WindowsApplication.Forms.Rates.TabsetTradingRate;
-using WindowsApplication.Forms.Reports;
 
 namespace WindowsApplication.Forms.View
 {

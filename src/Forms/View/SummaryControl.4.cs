@@ -1,13 +1,5 @@
 using System.Windows.Forms;
-using WindowsApplication.Data;
-using WindowsApplication.Data.Curd;
-using WindowsApplication.Data.DAO;
 using WindowsApplication.Dataset;
-using WindowsApplication.Utils;
-using WindowsApplication.Data.Report;
-using UsingController;
-using WindowsApplication.GoldTrading.Reports;
-using WindowsApplication.GoldTrading.Processors;
 
 namespace WindowsApplication.Forms.View
 {

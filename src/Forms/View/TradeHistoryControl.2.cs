@@ -8,7 +8,6 @@ using WindowsApplication.Classes;
 using WindowsApplication.Dataset;
 using WindowsApplication.Properties;
 using Xceed.Grid;
-using clsMain = WindowsApplication.Classes.clsMain;
 using clsMarketwatch = WindowsApplication.Classes.clsMarketwatch;
 namespace WindowsApplication.Forms.View
 {

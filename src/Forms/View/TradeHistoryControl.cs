@@ -2,10 +2,6 @@ using System.ServiceModel;
 using System.Data;
 using System.Windows.Forms;
 using WindowsApplication.Classes;
-using WindowsApplication.Classes.Controls;
-using WindowsApplication.Classes.BackEnd;
-using WindowsApplication.Forms.Forms;
-using Components.Logger;
 
 namespace WindowsApplication.Forms.View {
     public partial class TradeHistoryControl : System.Windows.Forms.UserControl {

@@ -2,11 +2,6 @@ using System;
 using System.Windows.Forms;
 using Xceed.Grid;
 using Xceed.Grid.DataServices;
-using WindowsApplication.CommonClasses;
-using CommonClasses;
-using Guardian.Client.Proxy;
-using WindowsApplication.CommonCode;
-using NseAnalysis.BusinessLogic;
 
 namespace WindowsApplication.Forms.View
 {

@@ -37,8 +37,6 @@ using Telerik.WinControls.Keyboard;
 
 
 using System.Windows.Forms;
-using WindowsApplication.Forms.Presenter;
-using WindowsApplication.Forms.Model;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.RenderObjects;
 

@@ -7,7 +7,6 @@ using System.IO;
 using System.Collections.Generic;
 using System.Linq;
 
-using BusinessLogic;
 using Xceed.Grid;
 using Xceed.Grid.Samples;
 using Xceed.Grid.Editors;
@@ -16,7 +15,6 @@ using Telerik.WinControls.UI;
 using Utils = Telerik.WinControls;
 
 using Xceed.Validation;
-using WindowsApplication.BusinessLogic.Services;
 using Xceed.Compression.Formats;
 
 namespace WindowsApplication.Forms.View

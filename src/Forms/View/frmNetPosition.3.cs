@@ -3,7 +3,6 @@ using WindowsApplication.DatasetAdmin;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using WindowsApplication.Dataset;
 using Telerik.WinControls.UI;
 using WindowsApplication.Classes;
 using System.Reflection;

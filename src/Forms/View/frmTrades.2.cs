@@ -6,13 +6,7 @@ namespace WindowsApplication.Forms.View
     using System.Windows.Forms;
     using Xceed.Grid;
 
-    using WindowsApplication.ServiceReference1;
-    using WindowsApplication.UIComponents;
-    using WindowsApplication.ModelClass.Metadata;
-    using WindowsApplication.ModelClass.ClientObject;
     using WindowsApplication.Dataset;
-    using WindowsApplication.Models.GridSettings;
-    using WindowsApplication.Controls;
     using Telerik.WinControls.Primitives;
     #endregion
 

@@ -3,6 +3,8 @@ namespace WindowsApplication.Forms.View
     // The controls InitializeComponent creates (this.X = new T(...)) and no other part declares.
     public partial class frmTrades
     {
+        bool doAllScrips = true;
+
         private System.Windows.Forms.ContextMenuStrip ctxmsTrades;
         private System.Windows.Forms.ToolStripMenuItem columnProfileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveColumnProfileToolStripMenuItem;

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using Xceed.Grid;
-using WindowsApplication.Utilities.Collections;
-using WindowsApplication.Utilities;
-using WindowsApplication.Forms.Controller;
 using WindowsApplication.Dataset;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
