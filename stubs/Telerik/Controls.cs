@@ -78,6 +78,19 @@ namespace Telerik.WinControls.UI
         // The designer turns the frame's tab stop off; the editor itself stays a tab stop.
         public new bool TabStop { get; set; }
 
+        // The text follows the value; a text that is no date (the designer sets the control's name)
+        // leaves the value as it is.
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                DateTime date;
+                if (DateTime.TryParse(value, out date))
+                    Value = date;
+            }
+        }
+
         public new DateTime Value
         {
             get { return base.Value; }

@@ -376,11 +376,16 @@ namespace Xceed.Grid
 
     public bool FitHeightToEditors { get; set; }
 
+    // Price ticks write rows from several threads at once and System.Data is not thread-safe, so
+    // every write to a source table holds the table's lock.
     public void BeginEdit()
     {
       System.Data.DataRow source = m_source;
       if( m_editLevel++ == 0 && source != null && source.RowState != System.Data.DataRowState.Detached && source.RowState != System.Data.DataRowState.Deleted )
-        source.BeginEdit();
+      {
+        lock( source.Table )
+          source.BeginEdit();
+      }
     }
 
     /// <summary>Commits the values written since BeginEdit (and a row made by AddNew) to the source.</summary>
@@ -395,11 +400,13 @@ namespace Xceed.Grid
         if( newView != null )
         {
           m_newView = null;
-          newView.EndEdit();
+          lock( source.Table )
+            newView.EndEdit();
         }
         else if( source != null && source.RowState != System.Data.DataRowState.Detached && source.RowState != System.Data.DataRowState.Deleted )
         {
-          source.EndEdit();
+          lock( source.Table )
+            source.EndEdit();
         }
       }
       OnEditEnded();
@@ -470,7 +477,8 @@ namespace Xceed.Grid
       GridControl.s_ownWrite++;
       try
       {
-        source[ column ] = value ?? DBNull.Value;
+        lock( source.Table )
+          source[ column ] = value ?? DBNull.Value;
       }
       finally
       {

@@ -486,7 +486,9 @@ namespace Xceed.Grid
       DataView view = m_view;
       if( view != null )
       {
-        DataRowView rowView = view.AddNew();
+        DataRowView rowView;
+        lock( view.Table )
+          rowView = view.AddNew();
         SyncRows();
         DataRow row;
         lock( m_sync )
@@ -525,7 +527,8 @@ namespace Xceed.Grid
           }
           else if( source.RowState != DataRowState.Deleted && source.RowState != DataRowState.Detached )
           {
-            source.Delete();
+            lock( source.Table )
+              source.Delete();
           }
         }
       }
@@ -1111,7 +1114,15 @@ namespace Xceed.Grid
     private void Display_CellValueNeeded( object sender, DataGridViewCellValueEventArgs e )
     {
       Cell cell = CellAt( e.RowIndex, e.ColumnIndex );
-      e.Value = cell != null ? cell.GetDisplayText() : string.Empty;
+      try
+      {
+        e.Value = cell != null ? cell.GetDisplayText() : string.Empty;
+      }
+      catch( Exception )
+      {
+        // The record is being changed on another thread; the refresh that follows the change shows it.
+        e.Value = string.Empty;
+      }
     }
 
     private void Display_CellFormatting( object sender, DataGridViewCellFormattingEventArgs e )
