@@ -501,6 +501,7 @@ namespace WindowsApplication
                 installScrips();
                 // Reuses the save handler so the full list is saved as soon as it is built.
                 savePortfolioToolStripMenuItem_Click(sender, new EventArgs());
+                startBroadcast();
             }
             catch (Exception ex)
             {

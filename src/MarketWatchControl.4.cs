@@ -467,7 +467,9 @@ namespace WindowsApplication
             this.colorToolStripMenuItem,
             this.titleBarToolStripMenuItem,
             this.savePortfolioToolStripMenuItem,
-            this.showAllScripsToolStripMenuItem});
+            this.showAllScripsToolStripMenuItem,
+            this.placeToolStripMenuItem,
+            this.sellToolStripMenuItem});
       this.ctxmsMarketWatch.Name = "ctxmsMarketWatch";
       this.ctxmsMarketWatch.Size = new System.Drawing.Size(182, 202);
       // 
@@ -571,6 +573,20 @@ namespace WindowsApplication
       this.showAllScripsToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
       this.showAllScripsToolStripMenuItem.Text = "Show All Scrips";
       this.showAllScripsToolStripMenuItem.Click += new System.EventHandler(this.showAllScripsToolStripMenuItem_Click);
+      // 
+      // placeToolStripMenuItem
+      // 
+      this.placeToolStripMenuItem.Name = "placeToolStripMenuItem";
+      this.placeToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
+      this.placeToolStripMenuItem.Text = "Buy Order (F1)";
+      this.placeToolStripMenuItem.Click += new System.EventHandler(this.placeToolStripMenuItem_Click);
+      // 
+      // sellToolStripMenuItem
+      // 
+      this.sellToolStripMenuItem.Name = "sellToolStripMenuItem";
+      this.sellToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
+      this.sellToolStripMenuItem.Text = "Sell Order (F2)";
+      this.sellToolStripMenuItem.Click += new System.EventHandler(this.sellToolStripMenuItem_Click);
       // 
       // coltblMarketWatch
       // 

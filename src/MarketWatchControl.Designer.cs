@@ -37,6 +37,8 @@ namespace WindowsApplication
             this.titleBarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.savePortfolioToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.showAllScripsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.placeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.sellToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cellcolumnManagerRow1Sysmbol = new Xceed.Grid.ColumnManagerCell();
             this.cellcolumnManagerRow1SerExp = new Xceed.Grid.ColumnManagerCell();
             this.cellcolumnManagerRow1BuyQty = new Xceed.Grid.ColumnManagerCell();

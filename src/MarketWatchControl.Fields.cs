@@ -16,6 +16,8 @@ namespace WindowsApplication
         private System.Windows.Forms.ToolStripMenuItem upTrendToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem savePortfolioToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem showAllScripsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem placeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sellToolStripMenuItem;
         private Xceed.Grid.ColumnManagerCell cellcolumnManagerRow1Sysmbol;
         private Xceed.Grid.ColumnManagerCell cellcolumnManagerRow1SerExp;
         private Xceed.Grid.ColumnManagerCell cellcolumnManagerRow1BuyQty;

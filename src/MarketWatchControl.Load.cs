@@ -35,6 +35,46 @@ namespace WindowsApplication
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Copies the first selected row into the shared clsMarketwatch "current" fields and
+        /// returns its code. A blank row (empty code) resets the other fields to empty, false or
+        /// zero. With no selection or an unparsable cell the error is logged, and the previously
+        /// stored code is returned.
+        /// </summary>
+        public String getCurrentScripCode()
+        {
+            try
+            {
+                DataRow drw = (DataRow)grdMarketWatch.SelectedRows[0];
+                clsMarketwatch.currScripCode = drw.Cells["Scrip Code"].Value.ToString();
+                if (clsMarketwatch.currScripCode != "")
+                {
+                    clsMarketwatch.currScripName = drw.Cells["Scrip Name"].Value.ToString();
+                    clsMarketwatch.currBuyPrice = decimal.Parse(drw.Cells["Buy Price"].Value.ToString());
+                    clsMarketwatch.currSellPrice = decimal.Parse(drw.Cells["Sell Price"].Value.ToString());
+                    clsMarketwatch.currExchange = drw.Cells["Exchange"].Value.ToString();
+                    clsMarketwatch.currIsAllowTrade = bool.Parse(drw.Cells["Allow Trade"].Value.ToString());
+                    clsMarketwatch.currUnit = drw.Cells["Unit"].Value.ToString();
+                    clsMarketwatch.currLotSize = decimal.Parse(drw.Cells["Lot Size"].Value.ToString());
+                }
+                else
+                {
+                    clsMarketwatch.currScripName = "";
+                    clsMarketwatch.currBuyPrice = new decimal();
+                    clsMarketwatch.currSellPrice = new decimal();
+                    clsMarketwatch.currExchange = "";
+                    clsMarketwatch.currIsAllowTrade = false;
+                    clsMarketwatch.currUnit = "";
+                    clsMarketwatch.currLotSize = new decimal(0);
+                }
+            }
+            catch (Exception ex)
+            {
+                clsLogFile.toLogError(MethodInfo.GetCurrentMethod(), ex);
+            }
+            return (clsMarketwatch.currScripCode);
+        }
+
         private void frmMarketWatch_KeyDown(object sender, KeyEventArgs e)
         {
             try
@@ -93,8 +133,8 @@ namespace WindowsApplication
                 grdMarketWatch.BorderStyle = BorderStyle.None;
                 columnManagerRow1.BackColor = Color.White;
                 columnManagerRow1.ForeColor = Color.Black;
-                grdMarketWatch.BackColor = Color.Black;
-                grdMarketWatch.ForeColor = Color.White;
+                grdMarketWatch.BackColor = Properties.Settings.Default.MarketWatchBackColor;
+                grdMarketWatch.ForeColor = Properties.Settings.Default.MarketWatchColor;
                 // "T" is the long time pattern, so this column shows time of day without the date.
                 grdMarketWatch.Columns["Last Update Time"].FormatSpecifier = "T";
                 scripFinder = new Dictionary<string, DataRow>();
@@ -214,9 +254,12 @@ namespace WindowsApplication
             // whatever the grid holds.
             if (File.Exists(clsConst.profilesFolder + "\\Profiles\\" + fileName + ".pro"))
             {
-                clsMarketwatch.dsMarketwatch = new MarketWatch();
-                clsMarketwatch.dsMarketwatch.ReadXml(clsConst.profilesFolder + "\\Profiles\\" + fileName + ".pro");
-                foreach (MarketWatch.tblMarketWatchRow drw in clsMarketwatch.dsMarketwatch.tblMarketWatch.Rows)
+                // The saved list is read into a dataset of its own; its rows only feed
+                // callAddNewScrip, which builds the grid's rows (with zero prices and times) in the
+                // dataset bound at load.
+                MarketWatch dsSaved = new MarketWatch();
+                dsSaved.ReadXml(clsConst.profilesFolder + "\\Profiles\\" + fileName + ".pro");
+                foreach (MarketWatch.tblMarketWatchRow drw in dsSaved.tblMarketWatch.Rows)
                 {
                     #region Define local variable From datarow
 
@@ -244,7 +287,7 @@ namespace WindowsApplication
                     clsMarketwatch.callAddNewScrip(scripCode, scripName, exchange, isAllowedTrade, unit, lotSize,
                                  priceQuotationLotSize, priceQuotationUnit, multiplier, "");
                 }
-                // Rebound to the dataset just read, replacing the one bound at load.
+                // Binds the dataset that holds the rows added above (the one bound at load).
                 marketWatchBindingSource.DataSource = clsMarketwatch.dsMarketwatch;
                 installScrips();
             }
@@ -477,6 +520,22 @@ namespace WindowsApplication
                 }
 
                 #endregion End KeyDown
+
+                #region Buy Sell KeyDown
+
+                // F1 or keypad plus opens a buy ticket, F2 or keypad minus a sell ticket, as the
+                // tickets themselves swap on these keys.
+                if (e.KeyCode == Keys.F1 || e.KeyCode == Keys.Add)
+                {
+                    placeToolStripMenuItem_Click(sender, e);
+                }
+
+                if (e.KeyCode == Keys.F2 || e.KeyCode == Keys.Subtract)
+                {
+                    sellToolStripMenuItem_Click(sender, e);
+                }
+
+                #endregion Buy Sell KeyDown
 
                 #region a to Z KeyDown
 

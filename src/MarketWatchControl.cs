@@ -25,6 +25,7 @@ namespace WindowsApplication
         public delegate void sizeChangeDelegate(int newWidth,int newHeight);
         public sizeChangeDelegate callSizeChanged;
         private frmPlaceBuyOrders frmPlaceBuyOrders = null;
+        private frmPlaceSellOrders frmPlaceSellOrders = null;
         private ToolStripMenuItem gridToolStripMenuItem;
         private ToolStripMenuItem titleBarToolStripMenuItem;              
         private BindingSource marketWatchBindingSource;
@@ -79,6 +80,26 @@ namespace WindowsApplication
                     frmPlaceBuyOrders.Owner = clsMarketwatch.parentForm;
                     frmPlaceBuyOrders.Show();
                     frmPlaceBuyOrders.setFocusOnQty();
+                }
+            }
+            catch (Exception ex)
+            {
+                clsLogFile.toLogError(System.Reflection.MethodBase.GetCurrentMethod(), ex, 0);
+            }
+        }
+
+        private void sellToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                clsLogFile.toLog(5, MethodBase.GetCurrentMethod().Name);
+
+                if (!checkForm(frmPlaceSellOrders))
+                {
+                    frmPlaceSellOrders = new frmPlaceSellOrders();
+                    frmPlaceSellOrders.Owner = clsMarketwatch.parentForm;
+                    frmPlaceSellOrders.Show();
+                    frmPlaceSellOrders.setFocusOnQty();
                 }
             }
             catch (Exception ex)

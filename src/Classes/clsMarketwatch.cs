@@ -937,8 +937,7 @@ namespace WindowsApplication.Classes
 
                                     // change is a percentage of close, for example close 200, last
                                     // 190 gives 100*(200-190)/200 = 5. When close is 0 the
-                                    // division is skipped and change keeps its last value. change
-                                    // is not passed on below.
+                                    // division is skipped and change keeps its last value.
                                     if (close != 0)
                                     {
                                         change = new decimal(100) * (close - lastTradedPrice) / close;
@@ -968,11 +967,11 @@ namespace WindowsApplication.Classes
                                             // changed live by sendNewParity.
                                             buyParity = buyPrice + currRow.BuyParity;
                                            sellParity = sellPrice + currRow.SellParity;
-                                            // Value, total buy and sell quantity, and the last
-                                            // argument are always sent as 0 from this path.
+                                            // Value and total buy and sell quantity are always
+                                            // sent as 0 from this path.
                                             // lastTradedTime is the local time of parsing, not a
                                             // time taken from the packet.
-                                            alerts.updateBuySellPrice(scripCompany, (long)buyQty, buyParity, (long)sellQty, sellParity, lastTradedTime, exchange, (long)lastTradedQuantity, lastTradedPrice, volume, high, low, open, close, avgTradedPrice, 0, 0, 0, 0);
+                                            alerts.updateBuySellPrice(scripCompany, (long)buyQty, buyParity, (long)sellQty, sellParity, lastTradedTime, exchange, (long)lastTradedQuantity, lastTradedPrice, volume, high, low, open, close, avgTradedPrice, 0, 0, 0, change);
                                             alerts.updatePriceInPopUpOrder(scripCompany, buyParity, sellParity);
                                         }
                                     }
@@ -1250,12 +1249,55 @@ namespace WindowsApplication.Classes
 
         #region Login Actions
     
+        /// <summary>
+        /// Builds the broadcast client on the first broadcast server (the second when lastFailed)
+        /// and asks for prices. The old client's handlers are detached before it is aborted, and the
+        /// new one's are attached only once getPrice succeeded, so neither a failed attempt nor the
+        /// abort starts another reconnect.
+        /// </summary>
         public static bool doLoginBroadCast(bool lastFailed, bool isReconnect)
         {
-            // This always reports success, so the broadcast reconnect below always runs the
-            // restart delegates.
-            return true;
+            try
+            {
+                clsLogFile.toLog(3, "doLoginBroadCast() started");
+                if (votsBroadcast != null)
+                {
+                    try
+                    {
+                        votsBroadcast.InnerDuplexChannel.Closed -= new EventHandler(InnerDuplexChannelBCast_Closed);
+                        votsBroadcast.InnerDuplexChannel.Faulted -= new EventHandler(InnerDuplexChannelBCast_Faulted);
+                        votsBroadcast.Abort();
+                    }
+                    catch (Exception ex)
+                    {
+                        clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex, "0");
+                    }
+                }
 
+                string ip = Properties.Settings.Default.LiveServer1BCastIP;
+                string port = Properties.Settings.Default.LiveServer1BCastPort;
+                if (lastFailed)
+                {
+                    ip = Properties.Settings.Default.LiveServer2BCastIP;
+                    port = Properties.Settings.Default.LiveServer2BCastPort;
+                }
+
+                icBroadcast = new InstanceContext(new CallbackHandlerBroadCast());
+                votsBroadcast = new WindowsApplication.VOTSBroadcast.VOTSBroadcastClient(icBroadcast, "NetTcpBinding_IVOTSBroadcast", "net.tcp://" + ip + ":" + port + "/VOTSBroadcastServer/Services/BroadcastService");
+                votsBroadcast.getPrice(currUsername, currPosition);
+                votsBroadcast.InnerDuplexChannel.Closed += new EventHandler(InnerDuplexChannelBCast_Closed);
+                votsBroadcast.InnerDuplexChannel.Faulted += new EventHandler(InnerDuplexChannelBCast_Faulted);
+                isBroadcastServerConnected = true;
+                alerts.setLog("Broadcast Connected", clsConst.statusColors.success, false);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                isBroadcastServerConnected = false;
+                alerts.setLog("Could not contact Broadcast Server", clsConst.statusColors.failure, false);
+                clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex, "0");
+                return false;
+            }
         }
 
         private static string getMACAddress()
@@ -1463,6 +1505,9 @@ namespace WindowsApplication.Classes
                     updateScripMasterBook(vots.getScripMap(currUsername));
                     updateScripQuantityList(vots.getScripQuantityList(currUsername));
                     alerts.setLog("Downloading Complete", clsConst.statusColors.general, false);
+                    // The screens show the books just downloaded.
+                    alerts.updateOrderConfirmation("");
+                    alerts.updateTradeConfirmation("");
                     // Channel handlers are attached only after a successful login and full
                     // download. A failure during the download leaves this client without Closed or
                     // Faulted handling.

@@ -134,6 +134,7 @@ namespace WindowsApplication.Dataset {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnScrip_Code}, true));
                 this.columnScrip_Code.AllowDBNull = false;
+                this.columnScrip_Code.DefaultValue = "";
             }
             
             public global::System.Data.DataColumn ExchangeColumn {

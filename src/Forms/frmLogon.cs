@@ -36,7 +36,8 @@ namespace WindowsApplication.Forms
         /// <summary>
         /// doLogin reports every login error through callSendMessage, so it is pointed at this
         /// window before the call. A server that cannot be reached (-91) is tried again on the
-        /// backup server, as the auto-reconnect does.
+        /// backup server, as the auto-reconnect does. The first attempt has already shown its
+        /// message, so the backup attempt reports only to the status log and its pop-up.
         /// </summary>
         private void btnLogin_Click(object sender, EventArgs e)
         {
@@ -54,7 +55,7 @@ namespace WindowsApplication.Forms
                 int result = clsMarketwatch.doLogin(false, false);
                 if (result == -91)
                 {
-                    result = clsMarketwatch.doLogin(true, false);
+                    result = clsMarketwatch.doLogin(true, true);
                 }
 
                 if (result == 1)

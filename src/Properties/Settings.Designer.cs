@@ -517,7 +517,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Black")]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
         public global::System.Drawing.Color MarketWatchColor {
             get {
                 return ((global::System.Drawing.Color)(this["MarketWatchColor"]));
@@ -529,7 +529,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Black")]
         public global::System.Drawing.Color MarketWatchBackColor {
             get {
                 return ((global::System.Drawing.Color)(this["MarketWatchBackColor"]));

@@ -157,14 +157,92 @@ namespace Telerik.WinControls.UI
         public float Opacity { get; set; }
 
         public RadDirection PopupAnimationDirection { get; set; }
+
+        public string CaptionText { get; set; }
+
+        public string ContentText { get; set; }
+
+        // A small window at the bottom right of the screen with the caption and the content
+        // (its <br> marks as line breaks); it closes on a click or after five seconds.
+        public void Show()
+        {
+            Form popup = new Form();
+            popup.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            popup.ShowInTaskbar = false;
+            popup.TopMost = true;
+            popup.StartPosition = FormStartPosition.Manual;
+            popup.Text = CaptionText ?? "";
+            popup.Opacity = Opacity > 0 ? Opacity : 1;
+            popup.Size = new Size(320, 120);
+            Rectangle area = Screen.PrimaryScreen.WorkingArea;
+            popup.Location = new Point(area.Right - popup.Width - 8, area.Bottom - popup.Height - 8);
+            Label content = new Label();
+            content.Dock = DockStyle.Fill;
+            content.Padding = new Padding(6);
+            content.Text = System.Text.RegularExpressions.Regex.Replace(ContentText ?? "", @"<br\s*/?>", Environment.NewLine, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            content.Click += delegate { popup.Close(); };
+            popup.Controls.Add(content);
+            Timer timer = new Timer();
+            timer.Interval = 5000;
+            timer.Tick += delegate { timer.Dispose(); popup.Close(); };
+            timer.Start();
+            popup.Show();
+        }
     }
 
     public class RadStatusStrip : Control
     {
     }
 
+    // A bar a block runs across while waiting, with its text in the middle.
     public class RadWaitingBar : Control
     {
+        private readonly Timer timer = new Timer();
+        private int offset;
+
+        public RadWaitingBar()
+        {
+            DoubleBuffered = true;
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                offset = (offset + 5) % Math.Max(Width, 1);
+                Invalidate();
+            };
+        }
+
+        public bool IsWaiting
+        {
+            get { return timer.Enabled; }
+        }
+
+        public void StartWaiting()
+        {
+            timer.Start();
+        }
+
+        public void StopWaiting()
+        {
+            timer.Stop();
+            offset = 0;
+            Invalidate();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
+            if (timer.Enabled)
+                e.Graphics.FillRectangle(Brushes.SteelBlue, offset, 2, Width / 4, Height - 4);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                timer.Dispose();
+            base.Dispose(disposing);
+        }
     }
 
     public class TabVsShape

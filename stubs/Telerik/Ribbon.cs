@@ -7,25 +7,42 @@ using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
 {
-    // The ribbon: the application button on the left, then one page per tab showing its groups.
+    // The ribbon: the application button on the left (its click drops down the start menu items),
+    // then one page per tab showing its groups.
     public class RadRibbonBar : Control, ISupportInitialize
     {
         private readonly TabControl tabs = new TabControl();
+        private readonly ContextMenuStrip startMenu = new ContextMenuStrip();
 
         public RadRibbonBar()
         {
             RibbonBarElement = new RibbonBarElementPart();
             CommandTabs = new RadItemList(AddTab);
+            StartMenuItems = new RadItemList(AddStartMenuItem);
             Dock = DockStyle.Top;
             tabs.Dock = DockStyle.Fill;
             Button appButton = RibbonBarElement.ApplicationButtonElement.View;
             appButton.Dock = DockStyle.Left;
             appButton.Width = 110;
+            appButton.Click += delegate
+            {
+                if (startMenu.Items.Count > 0)
+                    startMenu.Show(appButton, new Point(0, appButton.Height));
+            };
             Controls.Add(tabs);
             Controls.Add(appButton);
         }
 
         public RadItemList CommandTabs { get; }
+
+        public RadItemList StartMenuItems { get; }
+
+        private void AddStartMenuItem(RadItem item)
+        {
+            RadMenuItem menuItem = item as RadMenuItem;
+            if (menuItem != null)
+                startMenu.Items.Add(menuItem.Text, null, delegate { menuItem.PerformClick(); });
+        }
 
         public RibbonBarElementPart RibbonBarElement { get; }
 
@@ -232,9 +249,19 @@ namespace Telerik.WinControls.UI
         }
 
         public ContentAlignment Alignment { get; set; }
+
+        public bool Enabled
+        {
+            get { return View.Enabled; }
+            set { View.Enabled = value; }
+        }
     }
 
     public class RadMenuItem : RadItem
     {
+        internal void PerformClick()
+        {
+            OnClick(EventArgs.Empty);
+        }
     }
 }

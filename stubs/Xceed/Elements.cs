@@ -50,18 +50,8 @@ namespace Xceed.Grid
   {
   }
 
-  public class CellContextClickEventArgs : EventArgs
-  {
-    public Cell Cell { get; set; }
-  }
-
   public class CellImageFormatInfo
   {
-  }
-
-  public class SummaryCalculator
-  {
-    public static SummaryCalculator Count { get; } = new SummaryCalculator();
   }
 
   /// <summary>Root of rows, cells, columns and panes. Unset colours and fonts come from the owner.</summary>
@@ -249,7 +239,6 @@ namespace Xceed.Grid
 
   public class GroupByRow : Row
   {
-    public bool Enabled { get; set; }
   }
 
   public class SpacerRow : Row
@@ -708,10 +697,6 @@ namespace Xceed.Grid
     }
   }
 
-  public class ColumnHeaderCell : Cell
-  {
-  }
-
   /// <summary>Shows a statistic (Sum or Count) of the field StatFieldName over the grid's data rows.</summary>
   public class SummaryCell : Cell
   {
@@ -820,7 +805,6 @@ namespace Xceed.Grid
 
     public bool ReadOnly { get; set; }
     public CellEditorManager Editor { get; set; }
-    public SummaryCalculator SummaryCalculator { get; set; }
 
     /// <summary>Setting a direction sorts the grid's rows by this column (the last column set wins).</summary>
     public SortDirection SortDirection
@@ -941,24 +925,5 @@ namespace Xceed.Grid
     {
       m_styleSheet = styleSheet;
     }
-  }
-
-  public class ColumnSortDescription
-  {
-    internal ColumnSortDescription( Column column ) { Column = column; }
-    internal Column Column { get; private set; }
-  }
-
-  public class SortDescriptionList
-  {
-    public ColumnSortDescription this[ Column column ]
-    {
-      get { return column != null && column.SortDirection != SortDirection.None ? new ColumnSortDescription( column ) : null; }
-    }
-  }
-
-  public class GridView
-  {
-    public SortDescriptionList SortDescriptions { get; } = new SortDescriptionList();
   }
 }

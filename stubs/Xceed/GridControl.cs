@@ -44,8 +44,6 @@ namespace Xceed.Grid
     private Color m_selectionBackColor;
     private Color m_selectionForeColor;
     private SelectionMode m_selectionMode = SelectionMode.MultiExtended;
-    private GridView m_gridView;
-    private GroupByRow m_groupByRow;
     private FixedColumnSplitter m_fixedColumnSplitter;
     private SideMargin m_sideMargin;
 
@@ -60,6 +58,7 @@ namespace Xceed.Grid
     private DataRow m_scrollTo;
     private Column m_firstColumn;
     private bool m_applying;
+    private bool m_dragging;
 
     public event AddingDataRowEventHandler AddingDataRow;
     public event ColumnAddedEventHandler ColumnAdded;
@@ -119,26 +118,6 @@ namespace Xceed.Grid
     public RowList FixedHeaderRows { get { return m_fixedHeaderRows; } }
     public RowList FooterRows { get { return m_footerRows; } }
     public RowSelectorPane RowSelectorPane { get { return m_rowSelectorPane; } }
-
-    public GridView View
-    {
-      get
-      {
-        if( m_gridView == null )
-          m_gridView = new GridView();
-        return m_gridView;
-      }
-    }
-
-    public GroupByRow GroupByRow
-    {
-      get
-      {
-        if( m_groupByRow == null )
-          m_groupByRow = new GroupByRow();
-        return m_groupByRow;
-      }
-    }
 
     public FixedColumnSplitter FixedColumnSplitter
     {
@@ -343,7 +322,13 @@ namespace Xceed.Grid
         {
           m_view.ListChanged += new ListChangedEventHandler( View_ListChanged );
           m_view.Table.ColumnChanged += new DataColumnChangeEventHandler( Table_ColumnChanged );
-          // A grid without designer columns shows every field of its source.
+          // A grid without designer columns shows every field of its source; so does one whose
+          // source was swapped for a table none of its columns belongs to.
+          bool fits = false;
+          foreach( Column column in m_columns.ToArray() )
+            fits |= column.FieldName != null && m_view.Table.Columns.Contains( column.FieldName );
+          if( !fits )
+            m_columns.Clear();
           if( m_columns.Count == 0 || m_autoColumns )
           {
             m_autoColumns = true;
@@ -511,26 +496,27 @@ namespace Xceed.Grid
     {
       if( row == null )
         return;
+      System.Data.DataRow source = row.m_source;
+      System.Data.DataRowView newView = row.m_newView;
+      row.m_newView = null;
       lock( m_sync )
       {
         lock( m_dataRows.m_list )
           m_dataRows.m_list.Remove( row );
         ForgetRow( row );
-        System.Data.DataRow source = row.m_source;
         if( source != null )
-        {
           m_rowBySource.Remove( source );
-          if( row.m_newView != null )
-          {
-            row.m_newView.CancelEdit();
-            row.m_newView = null;
-          }
-          else if( source.RowState != DataRowState.Deleted && source.RowState != DataRowState.Detached )
-          {
-            lock( source.Table )
-              source.Delete();
-          }
-        }
+      }
+      // The table's lock is taken outside the grid's: table events lock the grid while the table is locked.
+      if( newView != null )
+      {
+        lock( source.Table )
+          newView.CancelEdit();
+      }
+      else if( source != null && source.RowState != DataRowState.Deleted && source.RowState != DataRowState.Detached )
+      {
+        lock( source.Table )
+          source.Delete();
       }
       RequestRefresh( true );
     }
@@ -915,8 +901,12 @@ namespace Xceed.Grid
         if( column.Visible && ( firstColumn < 0 || column.DisplayIndex < m_display.Columns[ firstColumn ].DisplayIndex ) )
           firstColumn = column.Index;
       }
+      // The current cell moves only when the current row changed, so a refresh does not scroll the view back to it.
       if( current != null && firstColumn >= 0 && m_shownIndex.TryGetValue( current, out index ) )
-        m_display.CurrentCell = m_display[ firstColumn, index ];
+      {
+        if( m_display.CurrentCellAddress.Y != index )
+          m_display.CurrentCell = m_display[ firstColumn, index ];
+      }
       else if( m_display.CurrentCell != null && m_selectedRows.Count == 0 )
         m_display.CurrentCell = null;
       m_display.ClearSelection();
@@ -1247,6 +1237,8 @@ namespace Xceed.Grid
 
     private void Display_MouseMove( object sender, MouseEventArgs e )
     {
+      if( m_dragging )
+        return;
       Cell cell = CellAt( e.Location );
       if( cell != null )
         cell.RaiseMouseMove( e );
@@ -1266,6 +1258,23 @@ namespace Xceed.Grid
       Cell cell = CellAt( m_display.PointToClient( new Point( e.X, e.Y ) ) );
       if( cell != null && cell.AcceptsDrop )
         cell.RaiseDragDrop( e );
+    }
+
+    /// <summary>
+    /// Starts a drag from the grid. While it runs the cells get no mouse moves, as on Windows; under
+    /// Mono the moves queued during the drag would otherwise reach them before it returns.
+    /// </summary>
+    public new DragDropEffects DoDragDrop( object data, DragDropEffects allowedEffects )
+    {
+      m_dragging = true;
+      try
+      {
+        return base.DoDragDrop( data, allowedEffects );
+      }
+      finally
+      {
+        m_dragging = false;
+      }
     }
 
     /// <summary>With HideSelection the selection shows only while the grid has the focus.</summary>

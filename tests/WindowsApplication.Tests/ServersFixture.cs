@@ -1,7 +1,13 @@
 using System;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Threading;
 using VOTSServers;
+using WindowsApplication.Classes;
+using WindowsApplication.Forms.Charting;
 using WindowsApplication.Properties;
+using Xunit;
 
 namespace WindowsApplication.Tests
 {
@@ -28,6 +34,36 @@ namespace WindowsApplication.Tests
         public void Dispose()
         {
             Servers.Dispose();
+        }
+
+        // The main window as the program builds it. The test domain has no entry assembly, so the
+        // constructor stops at the title, after InitializeComponent; it is run on an allocated form
+        // to keep what it built.
+        public static frmMainMT4 NewMainWindow()
+        {
+            // The log and the grids are fed by BeginInvoke on the thread pool, which Mono grows
+            // slowly while the service calls and the screens' Invoke calls hold threads.
+            ThreadPool.SetMinThreads(32, 32);
+            frmMainMT4 main = (frmMainMT4)FormatterServices.GetUninitializedObject(typeof(frmMainMT4));
+            try
+            {
+                typeof(frmMainMT4).GetConstructor(Type.EmptyTypes).Invoke(main, null);
+            }
+            catch (TargetInvocationException e) when (Assembly.GetEntryAssembly() == null && e.InnerException is NullReferenceException)
+            {
+            }
+            return main;
+        }
+
+        // As the logon window does it: the user's id and password, then doLogin with the main
+        // window as parentForm.
+        public static void LogIn(frmMainMT4 main, string login, string password)
+        {
+            clsMarketwatch.parentForm = main;
+            clsMarketwatch.currUsername = login;
+            clsMarketwatch.currMobile = login;
+            clsMarketwatch.currPassword = password;
+            Assert.Equal(1, clsMarketwatch.doLogin(false, false));
         }
     }
 }

@@ -612,6 +612,21 @@ namespace WindowsApplication.Forms.Charting
         {
 
             clsLogFile.toLog(5, MethodBase.GetCurrentMethod().Name);
+            // Log lines arrive on pool threads; the alert is shown on the UI thread.
+            MethodInvoker m = delegate
+            {
+                radDesktopAlert1.CaptionText = appName;
+                radDesktopAlert1.ContentText = currMessage;
+                radDesktopAlert1.Show();
+            };
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(m);
+            }
+            else
+            {
+                m();
+            }
         }
         #endregion
 
@@ -630,7 +645,7 @@ namespace WindowsApplication.Forms.Charting
                     this.Invoke(new MethodInvoker(enableAllMenus));
                     return;
                 }
-
+                setMenusEnabled(true);
             }
             catch (Exception ee)
             {
@@ -649,6 +664,7 @@ namespace WindowsApplication.Forms.Charting
                     this.Invoke(new MethodInvoker(disableAllMenus));
                     return;
                 }
+                setMenusEnabled(false);
             }
             catch (Exception ee)
             {
@@ -747,6 +763,8 @@ namespace WindowsApplication.Forms.Charting
                     // always ends up in the logged-off state locally.
                     disableAllMenus();
                     setUsername("");
+                    // Without a session the reconnect code must not log the user back in.
+                    clsMarketwatch.isLoginDoneOnce = false;
                     // The status log records the logoff as successful even when the service calls
                     // above failed. Those failures were shown to the user in their own message
                     // boxes.
@@ -981,8 +999,15 @@ namespace WindowsApplication.Forms.Charting
 
             // A bare file name is resolved against the current working directory and opened with
             // the program the shell associates with .pdf. A missing file or missing association
-            // throws here, and this handler has no catch.
-            Process.Start(filename);
+            // is logged, as in the other handlers, instead of ending the program.
+            try
+            {
+                Process.Start(filename);
+            }
+            catch (Exception ee)
+            {
+                clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ee, 0);
+            }
         }
 
         private void radMenuItemContactUs_Click(object sender, EventArgs e)

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
-using System.ServiceModel;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -40,11 +39,13 @@ namespace WindowsApplication.Forms.Charting
                 clsMarketwatch.updateLogWindowList.Add(objLogRefresh);
                 currTipsDelegate = new clsMarketwatch.updateTipsDelegate(updateTips);
                 clsMarketwatch.tipsDelegateList.Add(currTipsDelegate);
+                clsMarketwatch.restartBroadcastDelegateList.Add(new clsMarketwatch.restartBroadcastDelegate(restartBroadcast));
 
                 // The designer's size leaves the dock, the summary and the status strip no room,
                 // so the terminal opens over the whole working area of the screen.
                 this.Bounds = Screen.PrimaryScreen.WorkingArea;
                 placeToolWindows();
+                placeHelpMenu();
 
                 // The status strip holds the waiting bar shown while reconnecting, the margin and
                 // the powered-by strip.
@@ -54,6 +55,7 @@ namespace WindowsApplication.Forms.Charting
                 radWaitingBar1 = new RadWaitingBar();
                 radWaitingBar1.Dock = DockStyle.Left;
                 radWaitingBar1.Width = 150;
+                radWaitingBar1.Text = "Reconnecting";
                 radWaitingBar1.Visible = false;
                 objPoweredByControl.Dock = DockStyle.Right;
                 objMarginControl.Dock = DockStyle.Fill;
@@ -121,6 +123,24 @@ namespace WindowsApplication.Forms.Charting
             radDock1.Controls.Add(toolTabStrip12);
         }
 
+        /// <summary>
+        /// The Help items whose handlers the form has (About, Contact us, Contract
+        /// Specification) drop down from the application button.
+        /// </summary>
+        private void placeHelpMenu()
+        {
+            RadMenuItem radMenuItemAbout = new RadMenuItem();
+            radMenuItemAbout.Text = "About";
+            radMenuItemAbout.Click += new EventHandler(radMenuItemAbout_Click);
+            RadMenuItem radMenuItemContactUs = new RadMenuItem();
+            radMenuItemContactUs.Text = "Contact us";
+            radMenuItemContactUs.Click += new EventHandler(radMenuItemContactUs_Click);
+            RadMenuItem radMenuItemContractSpecification = new RadMenuItem();
+            radMenuItemContractSpecification.Text = "Contract Specification";
+            radMenuItemContractSpecification.Click += new EventHandler(radMenuItemContractSpecification_Click);
+            radRibbonBar1.StartMenuItems.AddRange(radMenuItemAbout, radMenuItemContactUs, radMenuItemContractSpecification);
+        }
+
         #endregion
 
         #region log and tips
@@ -175,6 +195,25 @@ namespace WindowsApplication.Forms.Charting
 
         #endregion
 
+        #region menus
+
+        /// <summary>
+        /// The buttons that need a session. Switch Login and Exit stay enabled, so the logon
+        /// window can be opened again after it was cancelled.
+        /// </summary>
+        private void setMenusEnabled(bool enabled)
+        {
+            radButtonElementChangePassword.Enabled = enabled;
+            radButtonElementTrades.Enabled = enabled;
+            radButtonElementPendingOrder.Enabled = enabled;
+            radButtonElementDeliveryLifted.Enabled = enabled;
+            radButtonElementNetPosition.Enabled = enabled;
+            radButtonElementFullScreen.Enabled = enabled;
+            radButtonElementMailBox.Enabled = enabled;
+        }
+
+        #endregion
+
         #region broadcast login
 
         /// <summary>
@@ -196,8 +235,9 @@ namespace WindowsApplication.Forms.Charting
             {
                 clsLogFile.toLog(5, MethodBase.GetCurrentMethod().Name);
                 isLoginBCastDone = -1;
-                // The first broadcast server is tried, then the second.
-                if (connectBroadcast(false) || connectBroadcast(true))
+                // The first broadcast server is tried, then the second, as the broadcast
+                // reconnect does.
+                if (clsMarketwatch.doLoginBroadCast(false, false) || clsMarketwatch.doLoginBroadCast(true, false))
                 {
                     isLoginBCastDone = 1;
                 }
@@ -209,55 +249,6 @@ namespace WindowsApplication.Forms.Charting
             catch (Exception ex)
             {
                 clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex, 0);
-            }
-        }
-
-        /// <summary>
-        /// Builds the broadcast client on the chosen server, hooks its channel events to the
-        /// reconnect handlers and asks for prices. The old client's handlers are detached before
-        /// it is aborted, so the abort does not start a reconnect.
-        /// </summary>
-        private bool connectBroadcast(bool lastFailed)
-        {
-            try
-            {
-                if (clsMarketwatch.votsBroadcast != null)
-                {
-                    try
-                    {
-                        clsMarketwatch.votsBroadcast.InnerDuplexChannel.Closed -= new EventHandler(clsMarketwatch.InnerDuplexChannelBCast_Closed);
-                        clsMarketwatch.votsBroadcast.InnerDuplexChannel.Faulted -= new EventHandler(clsMarketwatch.InnerDuplexChannelBCast_Faulted);
-                        clsMarketwatch.votsBroadcast.Abort();
-                    }
-                    catch (Exception ex)
-                    {
-                        clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex, 0);
-                    }
-                }
-
-                string ip = Settings.Default.LiveServer1BCastIP;
-                string port = Settings.Default.LiveServer1BCastPort;
-                if (lastFailed)
-                {
-                    ip = Settings.Default.LiveServer2BCastIP;
-                    port = Settings.Default.LiveServer2BCastPort;
-                }
-
-                clsMarketwatch.icBroadcast = new InstanceContext(new clsMarketwatch.CallbackHandlerBroadCast());
-                clsMarketwatch.votsBroadcast = new WindowsApplication.VOTSBroadcast.VOTSBroadcastClient(clsMarketwatch.icBroadcast, "NetTcpBinding_IVOTSBroadcast", "net.tcp://" + ip + ":" + port + "/VOTSBroadcastServer/Services/BroadcastService");
-                clsMarketwatch.votsBroadcast.InnerDuplexChannel.Closed += new EventHandler(clsMarketwatch.InnerDuplexChannelBCast_Closed);
-                clsMarketwatch.votsBroadcast.InnerDuplexChannel.Faulted += new EventHandler(clsMarketwatch.InnerDuplexChannelBCast_Faulted);
-                clsMarketwatch.votsBroadcast.getPrice(clsMarketwatch.currUsername, clsMarketwatch.currPosition);
-                clsMarketwatch.isBroadcastServerConnected = true;
-                clsMarketwatch.alerts.setLog("Broadcast Connected", clsConst.statusColors.success, false);
-                return true;
-            }
-            catch (Exception ex)
-            {
-                clsMarketwatch.isBroadcastServerConnected = false;
-                clsMarketwatch.alerts.setLog("Could not contact Broadcast Server", clsConst.statusColors.failure, false);
-                clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex, 0);
-                return false;
             }
         }
 
@@ -284,6 +275,15 @@ namespace WindowsApplication.Forms.Charting
             }
         }
 
+        /// <summary>
+        /// Called on a pool thread after a broadcast reconnect. The new broadcast session has no
+        /// subscriptions, so the market watch is built again as after the first broadcast login.
+        /// </summary>
+        private void restartBroadcast()
+        {
+            this.BeginInvoke(new MethodInvoker(delegate { backgroundWorker1_RunWorkerCompleted(this, null); }));
+        }
+
         #endregion
 
         #region waiting bar
@@ -299,6 +299,7 @@ namespace WindowsApplication.Forms.Charting
                 if (radWaitingBar1 != null)
                 {
                     radWaitingBar1.Visible = true;
+                    radWaitingBar1.StartWaiting();
                 }
             };
 
@@ -319,6 +320,7 @@ namespace WindowsApplication.Forms.Charting
                 clsLogFile.toLog(5, "stopWaitingBar");
                 if (radWaitingBar1 != null)
                 {
+                    radWaitingBar1.StopWaiting();
                     radWaitingBar1.Visible = false;
                 }
             };
@@ -371,11 +373,16 @@ namespace WindowsApplication.Forms.Charting
         #region current scrip
 
         /// <summary>
-        /// The scrip last chosen in the market watch, as frmMarketwatchHolder returns it.
+        /// The scrip selected in the docked market watch, which also fills the other current
+        /// fields of clsMarketwatch. Before Main_Load has docked it, the last stored code.
         /// </summary>
         public string getCurrentScripCode()
         {
             clsLogFile.toLog(5, MethodBase.GetCurrentMethod().Name);
+            if (markeWatchControl != null)
+            {
+                return markeWatchControl.getCurrentScripCode();
+            }
             return clsMarketwatch.currScripCode;
         }
 
@@ -459,18 +466,19 @@ namespace WindowsApplication.Forms.Charting
         }
 
         /// <summary>
-        /// The button is labelled "Account History": the trade history window.
+        /// The button is labelled "Account History": the delivered (lifted) trades, as its name and
+        /// objDeliveryLifted say. The trade history is the summary's Account History tab.
         /// </summary>
         private void radButtonElementDeliveryLifted_Click(object sender, EventArgs e)
         {
             try
             {
                 clsLogFile.toLog(5, MethodBase.GetCurrentMethod().Name);
-                if (!checkForm(objTradesHistory))
+                if (!checkForm(objDeliveryLifted))
                 {
-                    objTradesHistory = new frmTradesHistory();
-                    objTradesHistory.Owner = this;
-                    objTradesHistory.Show();
+                    objDeliveryLifted = new frmDeliveryLifted();
+                    objDeliveryLifted.Owner = this;
+                    objDeliveryLifted.Show();
                 }
             }
             catch (Exception ex)

@@ -560,11 +560,11 @@ namespace WindowsApplication.Forms.Market
                 }
                 else if (newValue < oldValue)
                 {
-                    return WindowsApplication.Properties.Settings.Default.PopUpMarketWatchDownTrendColor;
+                    return WindowsApplication.Properties.Settings.Default.MarketWatchPopUpDownTrendColor;
                 }
                 else
                 {
-                    return WindowsApplication.Properties.Settings.Default.PopUpMarketWatchUpTrendColor;
+                    return WindowsApplication.Properties.Settings.Default.MarketWatchPopUpUpTrendColor;
                 }
             }
             catch (Exception ex)

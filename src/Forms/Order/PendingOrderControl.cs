@@ -187,7 +187,8 @@ namespace WindowsApplication.Forms.Order
                 grdOrdersBook.HideSelection = true;
                 grdOrdersBook.Columns["Order Time"].FormatSpecifier = "G";
                 grdOrdersBook.KeyDown += new KeyEventHandler(grdOrdersBook_KeyDown);
-                this.KeyDown += new KeyEventHandler(frmOrdersBook_KeyDown);
+                // The grid holds the focus, so the panel's keys come from the grid.
+                grdOrdersBook.KeyDown += new KeyEventHandler(frmOrdersBook_KeyDown);
 
                 // Registering the delegate lets market-watch code call refreshGrid when an order
                 // confirmation arrives; the first refresh is then run by hand.

@@ -170,7 +170,6 @@ namespace WindowsApplication.Forms.Order
         {
             try
             {
-                this.Close();
                 this.FormClosing += new FormClosingEventHandler(frmPlaceSellOrders_FormClosing);
 
                 // New orders take scrip, price and exchange from the market-watch selection. The

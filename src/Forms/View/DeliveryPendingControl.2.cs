@@ -368,7 +368,7 @@ namespace WindowsApplication.Forms.View
             dr.Visible = true;
             if (dr.Visible)
             {
-                if (dr.Cells["BuyOrSell"].Value.ToString() == ddlBS.Text.ToUpper())
+                if (dr.Cells["trdBuyOrSell"].Value.ToString() == ddlBS.Text.ToUpper())
                 {
                     dr.Visible = true;
                 }

@@ -896,6 +896,7 @@ namespace WindowsApplication.Forms.View
             this.ddlBS.TabIndex = 4;
             this.ddlBS.Text = "Both";
             this.ddlBS.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.ddlBS.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(this.ddlBS_SelectedIndexChanged);
             //
             // dataSet1BindingSource
             //

@@ -179,7 +179,7 @@ namespace WindowsApplication.Forms.View
                                          dtBuyTrade.Key.ScripCode,
                                          dtBuyTrade.Key.ScripName,
                                          NetSellQty = dtBuyTrade.Sum(dtTrade => dtTrade.Field<long>("trdQuantity")), //TOTAL SELL QTY
-                                         AvgPrice = dtBuyTrade.Average(dtTrade => dtTrade.Field<decimal>("trdPrice")) //AS IN ABOVE EXAMPLE, BUT AVG() PROPERTY INSTEAD OF SUM() AS EARLIER.
+                                         AvgPrice = dtBuyTrade.Sum(dtTrade => dtTrade.Field<decimal>("trdPrice") * dtTrade.Field<long>("trdQuantity")) / dtBuyTrade.Sum(dtTrade => dtTrade.Field<long>("trdQuantity")) //AS IN ABOVE EXAMPLE
                                      };
                 #endregion
 

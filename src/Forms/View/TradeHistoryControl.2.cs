@@ -202,12 +202,12 @@ namespace WindowsApplication.Forms.View
                             if (((CellRow)tr).Cells["BuyOrSell"].Value.ToString() == "B")
                             {
                                 bq += long.Parse(((CellRow)tr).Cells["Quantity"].Value.ToString());
-                                bv += double.Parse(((CellRow)tr).Cells["Price"].Value.ToString());
+                                bv += double.Parse(((CellRow)tr).Cells["Price"].Value.ToString()) * long.Parse(((CellRow)tr).Cells["Quantity"].Value.ToString());
                             }
                             else
                             {
                                 sq += long.Parse(((CellRow)tr).Cells["Quantity"].Value.ToString());
-                                sv += double.Parse(((CellRow)tr).Cells["Price"].Value.ToString());
+                                sv += double.Parse(((CellRow)tr).Cells["Price"].Value.ToString()) * long.Parse(((CellRow)tr).Cells["Quantity"].Value.ToString());
                             }
                         }
                         else
@@ -221,12 +221,12 @@ namespace WindowsApplication.Forms.View
                         if (((CellRow)tr).Cells["trdBuyOrSell"].Value.ToString() == "B")
                         {
                             bq += long.Parse(((CellRow)tr).Cells["trdQuantity"].Value.ToString());
-                            bv += double.Parse(((CellRow)tr).Cells["trdPrice"].Value.ToString());
+                            bv += double.Parse(((CellRow)tr).Cells["trdPrice"].Value.ToString()) * long.Parse(((CellRow)tr).Cells["trdQuantity"].Value.ToString());
                         }
                         else
                         {
                             sq += long.Parse(((CellRow)tr).Cells["trdQuantity"].Value.ToString());
-                            sv += double.Parse(((CellRow)tr).Cells["trdPrice"].Value.ToString());
+                            sv += double.Parse(((CellRow)tr).Cells["trdPrice"].Value.ToString()) * long.Parse(((CellRow)tr).Cells["trdQuantity"].Value.ToString());
                         }
                     }
                 }

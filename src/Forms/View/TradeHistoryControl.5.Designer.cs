@@ -291,7 +291,7 @@ namespace WindowsApplication.Forms.View
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.tsTradeStatusBar);
             this.DataBindings.Add(new Binding("ClientSize", Properties.Settings.Default, "TradesSize", true,
-                DataSourceUpdateMode.OnPropertyChanged));
+                DataSourceUpdateMode.Never));
             this.Location = Properties.Settings.Default.TradesPosition;
             this.Name = "frmTradesHistory";
             this.Text = "Trade History";

@@ -189,12 +189,12 @@ namespace WindowsApplication.Forms.View
                                     if (dr.Cells["BuyOrSell"].Value.ToString() == "B")
                                     {
                                         BQ += long.Parse(dr.Cells["Quantity"].Value.ToString());
-                                        BuyVal += double.Parse(dr.Cells["Price"].Value.ToString());
+                                        BuyVal += double.Parse(dr.Cells["Price"].Value.ToString()) * long.Parse(dr.Cells["Quantity"].Value.ToString());
                                     }
                                     else
                                     {
                                         SQ += long.Parse(dr.Cells["Quantity"].Value.ToString());
-                                        SellVal += double.Parse(dr.Cells["Price"].Value.ToString());
+                                        SellVal += double.Parse(dr.Cells["Price"].Value.ToString()) * long.Parse(dr.Cells["Quantity"].Value.ToString());
                                     }
                                     
                                 }
@@ -209,12 +209,12 @@ namespace WindowsApplication.Forms.View
                                 if (dr.Cells["BuyOrSell"].Value.ToString() == "B")
                                 {
                                     BQ += long.Parse(dr.Cells["Quantity"].Value.ToString());
-                                    BuyVal += double.Parse(dr.Cells["Price"].Value.ToString());
+                                    BuyVal += double.Parse(dr.Cells["Price"].Value.ToString()) * long.Parse(dr.Cells["Quantity"].Value.ToString());
                                 }
                                 else
                                 {
                                     SQ += long.Parse(dr.Cells["Quantity"].Value.ToString());
-                                    SellVal += double.Parse(dr.Cells["Price"].Value.ToString());
+                                    SellVal += double.Parse(dr.Cells["Price"].Value.ToString()) * long.Parse(dr.Cells["Quantity"].Value.ToString());
                                 }                            
                             
 
@@ -225,10 +225,10 @@ namespace WindowsApplication.Forms.View
                         toolStripTextBoxSQ.Text = "SQ: " + SQ;
                         toolStripTextBoxBuyVal.Text = "Buy Val: " + BuyVal;
                         toolStripTextBoxSellVal.Text = "Sell Val: " + SellVal;
-                        // Buy Val adds each row's Price cell, and ATP divides that sum by the
-                        // quantity total, rounded to 2 places. For example, prices 100 and 102
-                        // with quantities 10 and 5 give 202 / 15 = 13.47. With no buy rows, 0.0 /
-                        // 0 is NaN, which is what gets shown.
+                        // Buy Val adds each row's price times quantity, and ATP divides that sum
+                        // by the quantity total, rounded to 2 places. For example, prices 100 and
+                        // 102 with quantities 10 and 5 give 1510 / 15 = 100.67. With no buy rows,
+                        // 0.0 / 0 is NaN, which is what gets shown.
                         toolStripTextBoxBuyATP.Text = "Buy ATP: " + (Math.Round(BuyVal/BQ,2)).ToString("N2");
                         toolStripTextBoxSellATP.Text = "Sell ATP: " + (Math.Round(SellVal / SQ, 2)).ToString("N2");
                         // These are reapplied on every refresh, after any menu choice. The filter

@@ -47,6 +47,11 @@ namespace WindowsApplication.Forms.View
             this.colisRead = new Xceed.Grid.DataBoundColumn();
             this.cellcolumnManagerRow1isRead = new Xceed.Grid.ColumnManagerCell();
             this.celldataRowTemplate1isRead = new Xceed.Grid.DataCell();
+            this.ctxmsMessages = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.sizeToFitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fontToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.backColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.foreColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.grdMessagesLog)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataRowTemplate1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.messageLogBindingSource)).BeginInit();
@@ -64,6 +69,7 @@ namespace WindowsApplication.Forms.View
             this.grdMessagesLog.Columns.Add(this.colTarget7);
             this.grdMessagesLog.Columns.Add(this.colDate);
             this.grdMessagesLog.Columns.Add(this.colisRead);
+            this.grdMessagesLog.ContextMenuStrip = this.ctxmsMessages;
             this.grdMessagesLog.DataBindings.Add(new System.Windows.Forms.Binding("Font", global::WindowsApplication.Properties.Settings.Default, "MessageLogFont", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.grdMessagesLog.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", global::WindowsApplication.Properties.Settings.Default, "MessageLogColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.grdMessagesLog.DataBindings.Add(new System.Windows.Forms.Binding("BackColor", global::WindowsApplication.Properties.Settings.Default, "MessageLogBackColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
@@ -174,6 +180,27 @@ namespace WindowsApplication.Forms.View
             this.cellcolumnManagerRow1isRead.Initialize("isRead");
             this.celldataRowTemplate1isRead.Initialize("isRead");
             // 
+            // ctxmsMessages
+            // 
+            this.ctxmsMessages.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.sizeToFitToolStripMenuItem,
+            this.fontToolStripMenuItem,
+            this.backColorToolStripMenuItem,
+            this.foreColorToolStripMenuItem});
+            this.ctxmsMessages.Name = "ctxmsMessages";
+            this.sizeToFitToolStripMenuItem.Name = "sizeToFitToolStripMenuItem";
+            this.sizeToFitToolStripMenuItem.Text = "Size To Fit";
+            this.sizeToFitToolStripMenuItem.Click += new System.EventHandler(this.sizeToFitToolStripMenuItem_Click);
+            this.fontToolStripMenuItem.Name = "fontToolStripMenuItem";
+            this.fontToolStripMenuItem.Text = "Font";
+            this.fontToolStripMenuItem.Click += new System.EventHandler(this.fontToolStripMenuItem_Click);
+            this.backColorToolStripMenuItem.Name = "backColorToolStripMenuItem";
+            this.backColorToolStripMenuItem.Text = "Back Color";
+            this.backColorToolStripMenuItem.Click += new System.EventHandler(this.backColorToolStripMenuItem_Click);
+            this.foreColorToolStripMenuItem.Name = "foreColorToolStripMenuItem";
+            this.foreColorToolStripMenuItem.Text = "Fore Color";
+            this.foreColorToolStripMenuItem.Click += new System.EventHandler(this.foreColorToolStripMenuItem_Click);
+            // 
             // frmMessageLog
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -229,5 +256,10 @@ namespace WindowsApplication.Forms.View
         private Xceed.Grid.DataBoundColumn colisRead;
         private Xceed.Grid.DataCell celldataRowTemplate1isRead;
         private Xceed.Grid.ColumnManagerCell cellcolumnManagerRow1isRead;
+        private System.Windows.Forms.ContextMenuStrip ctxmsMessages;
+        private System.Windows.Forms.ToolStripMenuItem sizeToFitToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fontToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem backColorToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem foreColorToolStripMenuItem;
     }
 }

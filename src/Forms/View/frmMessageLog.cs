@@ -135,13 +135,13 @@ namespace WindowsApplication.Forms.View
         }
 
         /// <summary>
-        /// Runs once per row as the grid adds it. A row whose isRead text is "0" is drawn black and
-        /// any other value is drawn red. A null isRead would throw on ToString.
+        /// Runs once per row as the grid adds it. A read row (isRead true) is drawn black and an
+        /// unread one red. A null isRead would throw on ToString.
         /// </summary>
         private void grdMessagesLog_AddingDataRow(object sender, Xceed.Grid.AddingDataRowEventArgs e)
         {
             Xceed.Grid.DataRow dr = e.DataRow;
-            if (dr.Cells["isRead"].Value.ToString() == "0")
+            if (dr.Cells["isRead"].Value.ToString() == "True")
             {
                 dr.ForeColor  = Color.Black;
             }
