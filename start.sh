@@ -11,9 +11,15 @@ if [ ! -f "$client" ] || [ -n "$(find src stubs -newer "$client" -name '*.cs' -p
 fi
 
 if [ -f "$servers" ]; then
-  (cd "$(dirname "$servers")" && exec mono VOTSServers.exe) &
+  # Admin lines for the stand-in servers ("msg <login> <text>", "deliver <trade no>") go to this
+  # pipe, e.g. echo "msg demo1 hello" > /tmp/vots-admin
+  admin=${TMPDIR:-/tmp}/vots-admin
+  [ -p "$admin" ] || mkfifo "$admin"
+  sleep infinity > "$admin" &
+  holder_pid=$!
+  (cd "$(dirname "$servers")" && exec mono VOTSServers.exe < "$admin") &
   server_pid=$!
-  trap 'kill $server_pid 2>/dev/null || true' EXIT
+  trap 'kill $server_pid $holder_pid 2>/dev/null || true' EXIT
   sleep 3
 fi
 

@@ -313,7 +313,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool BeepConnectionLost {
             get {
                 return ((bool)(this["BeepConnectionLost"]));
@@ -325,7 +325,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool BeepOrderConfirmation {
             get {
                 return ((bool)(this["BeepOrderConfirmation"]));
@@ -337,7 +337,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool BeepOrderError {
             get {
                 return ((bool)(this["BeepOrderError"]));
@@ -349,7 +349,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool BeepReconnectSuccessful {
             get {
                 return ((bool)(this["BeepReconnectSuccessful"]));
@@ -361,7 +361,7 @@ namespace WindowsApplication.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool BeepTradeConfirmation {
             get {
                 return ((bool)(this["BeepTradeConfirmation"]));
