@@ -299,7 +299,7 @@ namespace WindowsApplication.Tests
         }
 
         // Runs the action and answers each message box it shows; returns the boxes' texts.
-        static List<string> Answer(DialogResult answer, Action action)
+        internal static List<string> Answer(DialogResult answer, Action action)
         {
             List<string> texts = new List<string>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
@@ -326,7 +326,7 @@ namespace WindowsApplication.Tests
         }
 
         // Pumps the window messages until the condition gives a value, for at most 5 seconds.
-        static T WaitFor<T>(Func<T> condition) where T : class
+        internal static T WaitFor<T>(Func<T> condition) where T : class
         {
             DateTime end = DateTime.Now.AddSeconds(5);
             while (true)

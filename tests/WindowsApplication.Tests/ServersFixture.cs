@@ -21,6 +21,10 @@ namespace WindowsApplication.Tests
 
         public ServersFixture()
         {
+            // Mono spins a processor for good on each beep where there is no sound card; a test
+            // may have saved the beeps on in an earlier run (settings are kept per user).
+            Settings.Default.BeepConnectionLost = Settings.Default.BeepOrderConfirmation = Settings.Default.BeepOrderError = false;
+            Settings.Default.BeepReconnectSuccessful = Settings.Default.BeepTradeConfirmation = false;
             Settings.Default.LiveServerIP = Settings.Default.LiveServer2IP = Settings.Default.DemoServerIP = "127.0.0.1";
             Settings.Default.LiveServerPort = Settings.Default.DemoServerPort = OrderPort;
             Settings.Default.LiveServer2Port = OrderPort.ToString();
