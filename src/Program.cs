@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using WindowsApplication.Classes;
+using WindowsApplication.Forms;
 using WindowsApplication.Forms.Charting;
 
 namespace WindowsApplication
@@ -19,6 +21,10 @@ namespace WindowsApplication
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The main window closes the splash when it has loaded.
+            CommonVariables.objSplash = new frmSplash();
+            CommonVariables.objSplash.Show();
+            Application.DoEvents();
             Application.Run(new frmMainMT4());
         }
     }

@@ -110,7 +110,7 @@ namespace WindowsApplication.Forms.Order
                 return;
             MethodInvoker invoker = delegate
             {
-                lblMessage.Text = message;
+                lblMessage.Text = message.Replace("<br>", Environment.NewLine);
             };
             try
             {
