@@ -497,7 +497,6 @@ namespace WindowsApplication
                     }
                 }
 
-                clsMarketwatch.callAddNewScrip.Invoke("", "", "", false, "", 0, 0, "", 0, "");
                 installScrips();
                 // Reuses the save handler so the full list is saved as soon as it is built.
                 savePortfolioToolStripMenuItem_Click(sender, new EventArgs());

@@ -150,16 +150,18 @@ namespace WindowsApplication.Tests
             Call(control, "showAllScripsToolStripMenuItem_Click", control, EventArgs.Empty);
             MarketWatch saved = new MarketWatch();
             saved.ReadXml(Path.Combine(Profiles, "MarketWatch.pro"));
-            Assert.Equal(new[] { "GOLD", "COPPER", "" }, CodesOf(saved));
+            Assert.Equal(new[] { "GOLD", "COPPER" }, CodesOf(saved));
 
             Xceed.Grid.GridControl grid = Field<Xceed.Grid.GridControl>(control, "grdMarketWatch");
+            Assert.Equal(master.Select("smIsVisible = true").Length, grid.DataRows.Count);
+            Assert.DoesNotContain("", GridCodes(grid));
             grid.SelectedRows.Clear();
             grid.SelectedRows.Add(grid.DataRows[0]);
             Call(control, "grdMarketWatch_KeyDown", grid, new KeyEventArgs(Keys.Delete));
             Call(control, "savePortfolioToolStripMenuItem_Click", control, EventArgs.Empty);
             saved = new MarketWatch();
             saved.ReadXml(Path.Combine(Profiles, "MarketWatch.pro"));
-            Assert.Equal(new[] { "COPPER", "" }, CodesOf(saved));
+            Assert.Equal(new[] { "COPPER" }, CodesOf(saved));
         }
 
         static string[] CodesOf(MarketWatch ds)
