@@ -51,6 +51,7 @@ namespace WindowsApplication.Forms.View
       this.grdTrades.Title = "";
       this.grdTrades.TreeLineColor = System.Drawing.Color.Gray;
       this.grdTrades.WordWrap = true;
+      this.grdTrades.AddingDataRow += new Xceed.Grid.AddingDataRowEventHandler( this.grdTrades_AddingDataRow );
       this.coltrdExhangeCode24.Title = "trdExhangeCode";
       this.coltrdExhangeCode24.VisibleIndex = 0;
       this.coltrdExhangeCode24.Initialize( "0" );
