@@ -1732,6 +1732,25 @@ namespace WindowsApplication.Classes
                 clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex, "0");
             }
         }
+        /// <summary>
+        /// The messages, tips and delivery trades that doLogin empties, downloaded again after a
+        /// login from the logon window and after each successful reconnect.
+        /// </summary>
+        public static void downloadMessagesTipsAndDelivery()
+        {
+            try
+            {
+                alerts.setLog("Downloading Messages", clsConst.statusColors.general, false);
+                updateMessagesList(vots.getMessageList(currUsername));
+                alerts.sendMessageAdmin();
+                updateTipsList(false);
+                updateTradeDeliveryBook(vots.getTradesListDelivery(currUsername));
+            }
+            catch (Exception ex)
+            {
+                clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex, "0");
+            }
+        }
         public static void startPing()
         {
             try
@@ -1877,6 +1896,7 @@ namespace WindowsApplication.Classes
                                 int connectionResult = doLogin(false, true);
                                 if (connectionResult == 1)
                                 {
+                                    downloadMessagesTipsAndDelivery();
                                     parentForm.stopWaitingBar();
                                           if (Properties.Settings.Default.BeepConnectionLost)
                                     {
@@ -1889,6 +1909,7 @@ namespace WindowsApplication.Classes
                                     connectionResult = doLogin(true, true);
                                     if (connectionResult == 1)
                                     {
+                                        downloadMessagesTipsAndDelivery();
                                         parentForm.stopWaitingBar();
                                               if (Properties.Settings.Default.BeepConnectionLost)
                                         {

@@ -84,7 +84,7 @@ namespace WindowsApplication.Forms
         /// What the session needs once the order server has accepted the login: the reconnect
         /// code runs only after isLoginDoneOnce, the broadcast client is connected on the main
         /// window's worker, the ping starts when set in Server Settings, and the messages, tips
-        /// and delivery trades are downloaded.
+        /// and delivery trades are downloaded (as after a reconnect).
         /// </summary>
         private void afterLogin()
         {
@@ -94,18 +94,7 @@ namespace WindowsApplication.Forms
             {
                 clsMarketwatch.startPing();
             }
-            try
-            {
-                clsMarketwatch.alerts.setLog("Downloading Messages", clsConst.statusColors.general, false);
-                clsMarketwatch.updateMessagesList(clsMarketwatch.vots.getMessageList(clsMarketwatch.currUsername));
-                clsMarketwatch.alerts.sendMessageAdmin();
-                clsMarketwatch.updateTipsList(false);
-                clsMarketwatch.updateTradeDeliveryBook(clsMarketwatch.vots.getTradesListDelivery(clsMarketwatch.currUsername));
-            }
-            catch (Exception ex)
-            {
-                clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex, 0);
-            }
+            clsMarketwatch.downloadMessagesTipsAndDelivery();
             clsMarketwatch.parentForm.enableAllMenus();
         }
 

@@ -194,6 +194,25 @@ namespace WindowsApplication.Tests
         }
 
         [Fact]
+        public void OrderServerReconnectDownloadsTheMailBoxAndDeliveryTradesAgain()
+        {
+            LogInThroughLogon("demo1", "demo123");
+            Assert.Equal("message sent to demo1", servers.Servers.Admin("msg demo1 before the drop"));
+            WaitFor(() => MailBoxShows("before the drop"));
+            Field<Form>(main, "frmMessageLog").Close();
+            Dataset.DataSet1.tblTradeDeliveryDataTable delivery = clsMarketwatch.dtTradeBookDelivery;
+            Assert.NotEqual(0, delivery.Rows.Count);
+
+            LoseOrderChannel();
+            clsMarketwatch.InnerDuplexChannel_Closed(null, EventArgs.Empty);
+
+            // doLogin empties the table first; the reconnect then downloads it again.
+            WaitFor(() => clsMarketwatch.dtTradeBookDelivery != delivery && clsMarketwatch.dtTradeBookDelivery.Rows.Count == delivery.Rows.Count);
+            Assert.Equal(delivery.Select(r => r.Trade_No), clsMarketwatch.dtTradeBookDelivery.Select(r => r.Trade_No));
+            WaitFor(() => MailBoxShows("before the drop"));
+        }
+
+        [Fact]
         public void BroadcastDropReconnectsAndPricesComeBack()
         {
             LogInThroughLogon("demo1", "demo123");
@@ -291,6 +310,13 @@ namespace WindowsApplication.Tests
             Box(change, "txtNewPassword").Text = changed;
             Box(change, "txtConfirmPassword").Text = confirm;
             return Answer(DialogResult.OK, () => Field<Button>(change, "btnChange").PerformClick());
+        }
+
+        // The Mail Box as the ribbon opens it (or the one already open) lists this message.
+        static bool MailBoxShows(string message)
+        {
+            Call(main, "radButtonElementMailBox_Click");
+            return Field<Xceed.Grid.GridControl>(Field<Form>(main, "frmMessageLog"), "grdMessagesLog").DataRows.Cast<Xceed.Grid.DataRow>().Any(r => r.Cells["Message"].Value.ToString() == message);
         }
 
         static RadButtonElement Menu(string name)
