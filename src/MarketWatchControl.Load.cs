@@ -149,6 +149,9 @@ namespace WindowsApplication
                 // Registers this control with the shared list so price updates reach
                 // updateBuySellPrice.
                 clsMarketwatch.marketWatchBuySellList.Add(currBuySellDelegate);
+                // Taken out again when the control is disposed, as the main window does to the
+                // docked one on each broadcast login, before it builds the next.
+                Disposed += delegate { frmMarketWatch_FormClosing(this, null); };
 
                 #endregion MarketWatchDelegateList Events
 

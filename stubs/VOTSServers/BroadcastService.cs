@@ -1,6 +1,6 @@
 // Stand-in for the real price broadcast server: the client's own IVOTSBroadcast contract hosted
-// over net.tcp. Each session keeps the scrips it subscribed and gets their rows through
-// UpdatePriceByte on every price tick.
+// over net.tcp. Each session keeps the scrips it subscribed and, on each price tick, gets through
+// UpdatePriceByte the row of one that moved since it was last sent (a newly subscribed one first).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,17 +15,19 @@ namespace VOTSServers
         public IVOTSBroadcastCallback Callback;
         // The subscribed scrips, as the client names them.
         public HashSet<string> ScripCodes = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        // Common code -> the feed's tick of the row last sent (PriceFeed.BuildPacket).
+        public Dictionary<string, long> Sent = new Dictionary<string, long>(StringComparer.OrdinalIgnoreCase);
         public bool Stopped;
         public string UserName;
         public int Position;
         int busy;
 
         // Sends one packet on a pool thread; a packet is skipped while the previous one is still
-        // on its way, so a slow client never piles up packets.
-        public void SendAsync(byte[] packet, Action<BroadcastSession> onFailure)
+        // on its way, so a slow client never piles up packets. Returns false when skipped.
+        public bool SendAsync(byte[] packet, Action<BroadcastSession> onFailure)
         {
             if (Interlocked.CompareExchange(ref busy, 1, 0) != 0)
-                return;
+                return false;
             ThreadPool.QueueUserWorkItem(state =>
             {
                 try
@@ -42,6 +44,7 @@ namespace VOTSServers
                     Interlocked.Exchange(ref busy, 0);
                 }
             });
+            return true;
         }
     }
 
@@ -79,7 +82,8 @@ namespace VOTSServers
             return scripCodes.Select(code => feed.CommonCodeOf(code) ?? code).Where(code => feed.GetQuote(code) != null).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
         }
 
-        // Sends every running session the rows of its subscribed scrips.
+        // Sends every running session a row of its subscribed scrips that moved since it was last
+        // sent (PriceFeed.BuildPacket); it counts as sent only when the packet is not skipped.
         public void Publish()
         {
             List<BroadcastSession> current;
@@ -87,14 +91,15 @@ namespace VOTSServers
                 current = sessions.ToList();
             foreach (BroadcastSession session in current)
             {
-                List<string> codes;
                 lock (session)
                 {
                     if (session.Stopped || session.ScripCodes.Count == 0)
                         continue;
-                    codes = CommonCodes(session.ScripCodes);
+                    Dictionary<string, long> sent = new Dictionary<string, long>(session.Sent, StringComparer.OrdinalIgnoreCase);
+                    byte[] packet = feed.BuildPacket(CommonCodes(session.ScripCodes), sent);
+                    if (packet != null && session.SendAsync(packet, Remove))
+                        session.Sent = sent;
                 }
-                session.SendAsync(feed.BuildPacket(codes), Remove);
             }
         }
     }
@@ -191,8 +196,12 @@ namespace VOTSServers
                 {
                     if (scripCode == null)
                         continue;
+                    // A scrip subscribed (again) gets its row on the next tick, moved or not.
                     if (add)
+                    {
                         s.ScripCodes.Add(scripCode.Trim());
+                        s.Sent.Remove(Hub.Feed.CommonCodeOf(scripCode.Trim()) ?? scripCode.Trim());
+                    }
                     else
                         s.ScripCodes.Remove(scripCode.Trim());
                 }

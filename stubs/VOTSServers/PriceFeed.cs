@@ -1,11 +1,12 @@
-// Stand-in for the price source of the real broadcast server: every scrip's price moves a little
-// around its base price on each tick, and the rows are packed the way the client's
-// CallbackHandlerBroadCast.UpdatePriceByte reads them.
+// Stand-in for the price source of the real broadcast server: each common code's price moves a
+// little around its base price on ticks of its own (every 1 to 3 ticks, at random), and the rows
+// are packed the way the client's CallbackHandlerBroadCast.UpdatePriceByte reads them.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Text;
 
 namespace VOTSServers
@@ -19,6 +20,8 @@ namespace VOTSServers
         public decimal Spread;
         public decimal Bid, Ask, Open, High, Low, Close, Volume, LastPrice, AveragePrice;
         public long BuyQty, SellQty, LastQty;
+        // The feed's tick on which the price moves next, and the tick on which it last moved.
+        public long NextMove, Moved;
 
         public Quote Copy()
         {
@@ -34,6 +37,7 @@ namespace VOTSServers
         readonly Dictionary<string, Scrip> scrips = new Dictionary<string, Scrip>(StringComparer.OrdinalIgnoreCase);
         readonly Random random;
         readonly object locker = new object();
+        long ticks;
 
         public PriceFeed(IEnumerable<Scrip> scripList, int seed)
         {
@@ -51,17 +55,25 @@ namespace VOTSServers
                 quote.Spread = scrip.Spread;
                 quote.Open = quote.High = quote.Low = quote.Close = quote.LastPrice = quote.AveragePrice = scrip.BasePrice;
                 SetBidAsk(quote);
+                quote.NextMove = random.Next(1, 4);
                 quotes[scrip.CommonCode] = quote;
             }
         }
 
-        // Moves every price by a few steps of about 0.02% of its base, kept within MaxDrift.
+        // Moves each price whose next move has come by a few steps of about 0.02% of its base, kept
+        // within MaxDrift, and sets its next move 1 to 3 ticks on, so the prices do not all move
+        // on one beat.
         public void Tick()
         {
             lock (locker)
             {
+                ticks++;
                 foreach (Quote quote in quotes.Values)
                 {
+                    if (quote.NextMove > ticks)
+                        continue;
+                    quote.NextMove = ticks + random.Next(1, 4);
+                    quote.Moved = ticks;
                     decimal tickSize = 1m / Pow10(quote.DecimalPoints);
                     decimal step = Math.Max(tickSize, Math.Round(quote.BasePrice * 0.0002m, quote.DecimalPoints));
                     decimal price = quote.LastPrice + step * random.Next(-3, 4);
@@ -129,17 +141,25 @@ namespace VOTSServers
 
         // One tab-separated row per common code (exchange, code, bid, ask, open, high, low, close,
         // volume, buy qty, sell qty, last qty, last price, average price), CRLF after each row,
-        // ASCII, compressed with DeflateStream.
-        public byte[] BuildPacket(IEnumerable<string> commonCodes)
+        // ASCII, compressed with DeflateStream. With sent (common code -> the tick of the row last
+        // sent) one row is packed: of the codes that moved since, the one waiting longest (one not
+        // sent yet first), as the client applies a packet's rows all at once and drops those that
+        // find its grid busy. sent is brought up to date; null when none moved.
+        public byte[] BuildPacket(IEnumerable<string> commonCodes, Dictionary<string, long> sent = null)
         {
             StringBuilder text = new StringBuilder();
             lock (locker)
             {
+                if (sent != null)
+                    commonCodes = commonCodes.Where(code => quotes.ContainsKey(code) && (!sent.ContainsKey(code) || sent[code] != quotes[code].Moved))
+                        .OrderBy(code => sent.ContainsKey(code) ? sent[code] : -1).Take(1).ToList();
                 foreach (string code in commonCodes)
                 {
                     Quote q;
                     if (!quotes.TryGetValue(code, out q))
                         continue;
+                    if (sent != null)
+                        sent[code] = q.Moved;
                     string f = "F" + q.DecimalPoints;
                     text.Append(string.Join("\t", new string[] {
                         q.Exchange, q.CommonCode,
@@ -153,6 +173,8 @@ namespace VOTSServers
                     text.Append("\r\n");
                 }
             }
+            if (sent != null && text.Length == 0)
+                return null;
             byte[] plain = Encoding.ASCII.GetBytes(text.ToString());
             using (MemoryStream packed = new MemoryStream())
             {

@@ -44,8 +44,9 @@ namespace VOTSServers
             return binding;
         }
 
-        // Opens both hosts and starts the price timer: every tick moves the prices, fills the
-        // pending orders they cross and sends the subscribed rows.
+        // Opens both hosts and starts the price timer: every tick moves the prices whose turn it
+        // is, fills the pending orders they cross and sends each session a subscribed row that
+        // moved.
         public void Start(string orderAddress, string broadcastAddress, int tickMilliseconds)
         {
             OrderService.Desk = Desk;

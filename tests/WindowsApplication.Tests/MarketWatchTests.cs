@@ -2,12 +2,15 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using WindowsApplication.Classes;
 using WindowsApplication.Dataset;
+using WindowsApplication.Forms;
+using WindowsApplication.Forms.Charting;
 using WindowsApplication.Forms.ContexMenuForm;
 using WindowsApplication.Forms.Market;
 using WindowsApplication.Properties;
@@ -129,6 +132,32 @@ namespace WindowsApplication.Tests
             Assert.Equal(62001m, gold.Avg_Traded_Price);
             Assert.Equal(0.2m, gold.Change);
             Assert.Equal(0m, Row("SILVER").Buy_Price);
+        }
+
+        // Each broadcast login builds the docked market watch again (frmMainMT4's
+        // backgroundWorker1_RunWorkerCompleted): the replaced one leaves the shared price list as it
+        // is disposed, and the new one's rows take the broadcast's prices.
+        [Fact]
+        public void BroadcastLoginAgainLeavesOneMarketWatchTakingThePrices()
+        {
+            frmMainMT4 main = ServersFixture.NewMainWindow();
+            main.Show();
+            ServersFixture.LogIn(main, "demo1", "demo123");
+            for (int i = 0; i < 2; i++)
+            {
+                MarketWatchControl old = Field<MarketWatchControl>(main, "markeWatchControl");
+                // As the logon window calls it after a login.
+                main.loginBroadcast();
+                OrderTests.WaitFor(() => Field<MarketWatchControl>(main, "markeWatchControl") != old ? "" : null);
+            }
+
+            // The idle step loads the watch list and subscribes it; DoEvents does not raise Idle.
+            MarketWatchControl watch = Field<MarketWatchControl>(main, "markeWatchControl");
+            Call(watch, "Application_Idle", watch, EventArgs.Empty);
+            OrderTests.WaitFor(() => Row("GOLD") != null && Row("GOLD").Buy_Price != 0 ? "" : null);
+            Assert.Single(clsMarketwatch.marketWatchBuySellList, d => d.Target is MarketWatchControl);
+            foreach (Form logon in Application.OpenForms.OfType<frmLogon>().ToList())
+                logon.Close();
         }
 
         // J10 + J8 save: Show All replaces the list with every visible scrip of the scrip master
