@@ -113,7 +113,7 @@ namespace VOTSServers
         {
             string folder = args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
             Servers servers = new Servers(ServerData.Load(folder));
-            servers.Start(Servers.OrderAddress, Servers.BroadcastAddress, 1000);
+            servers.Start(Servers.OrderAddress, Servers.BroadcastAddress, 500);
             Console.WriteLine("order server     " + Servers.OrderAddress);
             Console.WriteLine("broadcast server " + Servers.BroadcastAddress);
             Console.WriteLine("data from " + folder + "; " + servers.Admin("help"));
