@@ -210,6 +210,8 @@ namespace WindowsApplication.Tests
             WaitFor(() => clsMarketwatch.dtTradeBookDelivery != delivery && clsMarketwatch.dtTradeBookDelivery.Rows.Count == delivery.Rows.Count);
             Assert.Equal(delivery.Select(r => r.Trade_No), clsMarketwatch.dtTradeBookDelivery.Select(r => r.Trade_No));
             WaitFor(() => MailBoxShows("before the drop"));
+            // The reconnect ends by taking the waiting bar down.
+            WaitFor(() => !Field<RadWaitingBar>(main, "radWaitingBar1").IsWaiting);
         }
 
         [Fact]
