@@ -267,7 +267,7 @@ namespace WindowsApplication.Tests
 
         static Xceed.Grid.DataRow GridRow(Xceed.Grid.GridControl grid, int orderNo)
         {
-            return grid.DataRows.Cast<Xceed.Grid.DataRow>().FirstOrDefault(r => r.Cells["Exch Ord No"].Value.ToString() == orderNo.ToString());
+            return grid.DataRows.Cast<Xceed.Grid.DataRow>().FirstOrDefault(r => Convert.ToString(r.Cells["Exch Ord No"].Value) == orderNo.ToString());
         }
 
         string Logged(string start)
