@@ -117,7 +117,13 @@ namespace WindowsApplication.Classes
             catch (Exception ex)
             {
                 // Any write failure goes to the Windows event log instead.
-                toEventLog(ex.ToString());
+                try
+                {
+                    toEventLog(ex.ToString());
+                }
+                catch
+                {
+                }
             }
         }
         public static void toLog(int level, string message)
