@@ -814,8 +814,8 @@ namespace WindowsApplication.Classes
                                 {
                                     // The scalar variables are declared outside the loop. If
                                     // Decimal.Parse throws partway through a row, the fields not
-                                    // yet parsed keep the previous row's values. That row is then
-                                    // still published below, because the catch does not skip it.
+                                    // yet parsed keep the previous row's values, so the catch
+                                    // skips that row instead of publishing it.
                                     if (scripCodePos < dataArraySplitColumns.Length)
                                         scripCode = dataArraySplitColumns[scripCodePos].Trim();
                                     else
@@ -946,6 +946,7 @@ namespace WindowsApplication.Classes
                                 catch (Exception ex)
                                 {
                                     clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex, "0");
+                                    continue;
                                 }
                                 // One broadcast code can feed several tradable scrips through
                                 // scripMapping, which is built in updateScripMasterBook from
@@ -1018,6 +1019,7 @@ namespace WindowsApplication.Classes
         public static Dataset.DataSet1.tblTradeDataTable dtTradeBook;
         public static Dataset.DataSet1.tblTradeDeliveryDataTable dtTradeBookDelivery;
         public static Thread tLogin;
+        private static readonly object loginLocker = new object();
         public static Thread tBCast;
         public static Thread tPing;
         public static Dataset.ScripMasterDataset.tblScripMasterDataTable dtScripMasterBook = new Dataset.ScripMasterDataset.tblScripMasterDataTable();
@@ -1828,18 +1830,16 @@ namespace WindowsApplication.Classes
         {
             try
             {
-                // The first call runs the reconnect on a new background thread. Later calls, while
-                // tLogin is still set, run it inline on the caller's thread, which can be the ping
-                // thread or a channel event.
-                if (tLogin == null)
+                // The reconnect runs on a new background thread. Calls made while that thread
+                // is still running do nothing, so only one reconnect runs at a time.
+                lock (loginLocker)
                 {
-                    tLogin = new Thread(doAutoReconnectLogin);
-                    tLogin.IsBackground = true;
-                    tLogin.Start();
-                }
-                else
-                {
-                    doAutoReconnectLogin();
+                    if (tLogin == null || !tLogin.IsAlive)
+                    {
+                        tLogin = new Thread(doAutoReconnectLogin);
+                        tLogin.IsBackground = true;
+                        tLogin.Start();
+                    }
                 }
 
 
@@ -1927,15 +1927,14 @@ namespace WindowsApplication.Classes
         {
             try
             {
-                if (tBCast == null)
+                lock (loginLocker)
                 {
-                    tBCast = new Thread(doAutoReconnectBCast);
-                    tBCast.IsBackground = true;
-                    tBCast.Start();
-                }
-                else
-                {
-                    doAutoReconnectBCast();
+                    if (tBCast == null || !tBCast.IsAlive)
+                    {
+                        tBCast = new Thread(doAutoReconnectBCast);
+                        tBCast.IsBackground = true;
+                        tBCast.Start();
+                    }
                 }
             }
             catch (Exception ex)

@@ -132,6 +132,13 @@ namespace WindowsApplication.Tests
             Assert.Equal(62001m, gold.Avg_Traded_Price);
             Assert.Equal(0.2m, gold.Change);
             Assert.Equal(0m, Row("SILVER").Buy_Price);
+
+            // A row whose price does not parse is skipped, not published with the row before it.
+            clsMarketwatch.scripTemplates["SILVER"] = Template("SILVER", "SILVERCOMMON", 0, 0);
+            clsMarketwatch.scripMapping["SILVERCOMMON"] = new System.Collections.Generic.List<string> { "SILVER" };
+            new clsMarketwatch.CallbackHandlerBroadCast().UpdatePriceByte(Packet("MCX\tUNKNOWN\t1\t2", "MCX\tSILVERCOMMON\tn/a\t2"));
+            Thread.Sleep(500);
+            Assert.Equal(0m, Row("SILVER").Buy_Price);
         }
 
         // Each broadcast login builds the docked market watch again (frmMainMT4's
