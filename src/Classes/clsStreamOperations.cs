@@ -42,6 +42,7 @@ namespace WindowsApplication.Classes
             catch (System.Exception se)
             {
                 clsLogFile.toLogError(System.Reflection.MethodBase.GetCurrentMethod(), se, 0);
+                throw;
             }
             finally
             {
