@@ -387,11 +387,12 @@ namespace WindowsApplication.Forms.Charting
                     pos = 0;
 
                 String data = e.Data.GetData(DataFormats.Text).ToString();
-                DataRow r = (DataRow)grdMarketWatch.CurrentRow;
 
-                // The dragged row is removed before the dropped text is inserted, so the inserted
-                // copy takes its place at the target index and the row is not listed twice.
-                grdMarketWatch.DataRows.Remove(r);
+                // The dragged rows are removed before the dropped text is inserted, so the inserted
+                // copies take their place at the target index and no row is listed twice.
+                List<DataRow> draggedRows = grdMarketWatch.SelectedRows.OfType<DataRow>().ToList();
+                foreach (DataRow dragged in draggedRows)
+                    grdMarketWatch.DataRows.Remove(dragged);
 
                 if (data != string.Empty)
                 {
