@@ -522,12 +522,14 @@ namespace WindowsApplication.Forms.Order
 
         private void saveColumnProfileToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            try
+            {
             Dataset.Profile profile = new Dataset.Profile();
             Dataset.Profile.tblColumnProfileDataTable tblCol = profile.tblColumnProfile;
             profile.ReadXml(clsConst.profilesFolder + @"\Profiles\OrderBook.col");
             Dataset.Profile.tblColumnProfileRow dr;
-            // Rows.Find needs colId as the primary key. Every grid column needs a row in the file,
-            // because Find returns null otherwise.
+            // Rows.Find needs colId as the primary key. Columns without a row in the file are
+            // skipped, because Find returns null for them.
             tblCol.PrimaryKey = new System.Data.DataColumn[] { tblCol.colIdColumn };
             int wPos = 1;
             // Only position and width are written back; visibility stays as stored. An empty file
@@ -537,12 +539,18 @@ namespace WindowsApplication.Forms.Order
                 foreach (Xceed.Grid.DataBoundColumn c in grdOrdersBook.Columns)
                 {
                     dr = (Dataset.Profile.tblColumnProfileRow)tblCol.Rows.Find(c.FieldName);
+                    if (dr == null) continue;
                     dr.colPos = c.VisibleIndex;
                     dr.colWidth = c.Width;
                     wPos++;
                 }
             }
             profile.WriteXml(clsConst.profilesFolder + @"\Profiles\OrderBook.col");
+            }
+            catch (Exception ex)
+            {
+                clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex, new object[] { 0 });
+            }
         }
 
         /// <summary>
@@ -817,6 +825,10 @@ namespace WindowsApplication.Forms.Order
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && objOrderRefresh != null)
+            {
+                clsMarketwatch.pendingOrderEasyMessageList.Remove(objOrderRefresh);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
