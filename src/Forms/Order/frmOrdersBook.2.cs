@@ -16,6 +16,7 @@ namespace WindowsApplication.Forms.Order
     public partial class frmOrdersBook : Telerik.WinControls.UI.RadForm
     {
         bool isDock = false;
+        private string filterScrip = null;
         private System.ComponentModel.IContainer components = null;
 
         public frmOrdersBook()
@@ -56,6 +57,7 @@ namespace WindowsApplication.Forms.Order
                     // An undocked window follows the security currently selected in the market
                     // watch. A docked window always lists every security.
                     scrip = clsMarketwatch.parentForm.getCurrentScripCode();
+                    filterScrip = scrip;
                     doAllScrips = clsMarketwatch.doAllScripOrders;
                     chkAllSec.Checked = doAllScrips;
                 }
@@ -141,11 +143,10 @@ namespace WindowsApplication.Forms.Order
                             sellQty += long.Parse(xr.Cells["Pending Quantity"].Value.ToString());
                         }
                     }
-                    // The status check runs after the security filter and overrides it. A PENDING
-                    // row is shown again even when its security differs from the current one, and
-                    // any other row is hidden even when it matches. The totals above still count
-                    // only the rows the security filter kept.
-                    if (xr.Cells["Status"].Value.ToString() == "PENDING")
+                    // The status check runs after the security filter. A PENDING row is shown only
+                    // when its security passes that filter, and any other row is hidden even when it
+                    // matches. The totals above still count only the rows the security filter kept.
+                    if (xr.Cells["Status"].Value.ToString() == "PENDING" && (doAllScrips || xr.Cells["Scrip Code"].Value.ToString() == scrip))
                     {
                         xr.Visible = true;
                         pendingRows++;
@@ -482,14 +483,14 @@ namespace WindowsApplication.Forms.Order
 
             int i = 1;
             // Only rows already in the file are updated. If the file is empty, it is written back
-            // unchanged. A grid column with no matching row makes Find return null, and the
-            // assignment after it throws.
+            // unchanged. A grid column with no matching row makes Find return null and is skipped.
             if (dtColumnProfileProf.Rows.Count >= 1)
             {
                 
                 foreach (Xceed.Grid.DataBoundColumn col in this.grdOrdersBook.Columns)
                 {
                     dr = (Dataset.Profile.tblColumnProfileRow)dtColumnProfileProf.Rows.Find(col.FieldName);
+                    if (dr == null) continue;
 
                     dr.colPos = col.VisibleIndex;
                     dr.colWidth = col.Width;
@@ -534,8 +535,7 @@ namespace WindowsApplication.Forms.Order
         /// <summary>
         /// The status filter runs first and the side filter only checks rows that passed it. A row
         /// is shown when its value equals the upper-cased choice or the choice is "(ALL)" or
-        /// "BOTH". The security filter is not applied here, so changing a drop-down can show rows
-        /// for other securities.
+        /// "BOTH". In single-security mode, rows for other securities stay hidden.
         /// </summary>
         private void checkDropDown(Xceed.Grid.DataRow dr)
         {
@@ -566,6 +566,10 @@ namespace WindowsApplication.Forms.Order
                 {
                     dr.Visible = false;
                 }
+            }
+            if (dr.Visible && !doAllScrips && dr.Cells["Scrip Code"].Value.ToString() != filterScrip)
+            {
+                dr.Visible = false;
             }
 
         }
