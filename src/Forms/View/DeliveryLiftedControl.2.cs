@@ -186,9 +186,9 @@ namespace WindowsApplication.Forms.View
             grdTrades.Columns["trdQuantity"].Title = "Quantity";
             grdTrades.Columns["trdPrice"].Title = "Price";
             // Custom group separators use the culture's group sizes, not the comma positions in
-            // the pattern. With no decimal part the value is rounded, so 1234567.89 shows as
-            // "1,234,568" under en-US.
-            grdTrades.Columns["trdPrice"].FormatSpecifier = "##,##,###";
+            // the pattern. Up to two decimal places are shown, so 1234567.89 shows as
+            // "1,234,567.89" under en-US.
+            grdTrades.Columns["trdPrice"].FormatSpecifier = "##,##,###.##";
             grdTrades.Columns["trdClientCode"].Title = "Client Code";
             grdTrades.Columns["trdDeliveryDate"].Title = "Delivery Date";
             // The first fetch happens before the filters are built, so FillFilters in refreshGrid
@@ -542,9 +542,10 @@ namespace WindowsApplication.Forms.View
                 {
                     foreach (DataBoundColumn col in grdTrades.Columns)
                     {
-                        // A grid column with no row in the file makes Find return null. The
-                        // resulting exception is swallowed and the file is not written.
+                        // A grid column with no row in the file makes Find return null, and
+                        // that column is skipped.
                         dr = (Profile.tblColumnProfileRow)tbl.Rows.Find(col.FieldName);
+                        if (dr == null) continue;
                         dr.colPos = col.VisibleIndex;
                         dr.colWidth = col.Width;
                         pos++;
@@ -702,6 +703,11 @@ namespace WindowsApplication.Forms.View
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && objTradeRefresh != null)
+            {
+                clsMarketwatch.orderEasyMessageList.Remove(objTradeRefresh);
+                objTradeRefresh = null;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
