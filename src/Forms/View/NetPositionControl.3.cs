@@ -18,17 +18,16 @@ namespace WindowsApplication.Forms.View
             {
                 DataSetNetPosition.NetPositionDataTable dtNetPosition = new DataSetNetPosition.NetPositionDataTable();
                 DataSetNetPosition.NetPositionRow drNetPosition;
-                // Buy trades are grouped per client, scrip code and scrip name. Two groups with
-                // the same client and scrip code but different names would both be added, and
-                // adding the second breaks the table's key.
+                // Buy trades are grouped per client and scrip code, matching the table's key. The
+                // scrip name is taken from the first trade of each group.
                 var BuyQuery = from dtBuyTrade in clsMarketwatch.dtTradeBook.AsEnumerable()
                                where dtBuyTrade.Field<string>("BuyOrSell") == "B"
-                               group dtBuyTrade by new { ClientCode = dtBuyTrade.Field<string>("Client Code"), ScripCode = dtBuyTrade.Field<string>("Scrip Code"), ScripName = dtBuyTrade.Field<string>("Scrip Name") } into groupBuyTrade
+                               group dtBuyTrade by new { ClientCode = dtBuyTrade.Field<string>("Client Code"), ScripCode = dtBuyTrade.Field<string>("Scrip Code") } into groupBuyTrade
                                select new
                                {
                                    ClientCode = groupBuyTrade.Key.ClientCode,
                                    ScripCode = groupBuyTrade.Key.ScripCode,
-                                   ScripName = groupBuyTrade.Key.ScripName,
+                                   ScripName = groupBuyTrade.First().Field<string>("Scrip Name"),
                                    NetBuyQty = groupBuyTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity")),
                                    AvgPrice = (groupBuyTrade.Sum(dtTrade => dtTrade.Field<double>("Price") * dtTrade.Field<int>("Quantity"))) / (groupBuyTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity")))
                                };
@@ -57,12 +56,12 @@ namespace WindowsApplication.Forms.View
                 }
                 var SellQuery = from dtBuyTrade in clsMarketwatch.dtTradeBook.AsEnumerable()
                                 where dtBuyTrade.Field<string>("BuyOrSell") == "S"
-                                group dtBuyTrade by new { ClientCode = dtBuyTrade.Field<string>("Client Code"), ScripCode = dtBuyTrade.Field<string>("Scrip Code"), ScripName = dtBuyTrade.Field<string>("Scrip Name") } into groupBuyTrade
+                                group dtBuyTrade by new { ClientCode = dtBuyTrade.Field<string>("Client Code"), ScripCode = dtBuyTrade.Field<string>("Scrip Code") } into groupBuyTrade
                                 select new
                                 {
                                     ClientCode = groupBuyTrade.Key.ClientCode,
                                     ScripCode = groupBuyTrade.Key.ScripCode,
-                                    ScripName = groupBuyTrade.Key.ScripName,
+                                    ScripName = groupBuyTrade.First().Field<string>("Scrip Name"),
                                     NetSellQty = groupBuyTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity")),
                                     AvgPrice = (groupBuyTrade.Sum(dtTrade => dtTrade.Field<double>("Price") * dtTrade.Field<int>("Quantity"))) / (groupBuyTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity")))
                                 };
@@ -130,7 +129,7 @@ namespace WindowsApplication.Forms.View
                     drPosition.Net_Val = drPosition.Sell_Val - drPosition.Buy_Val;
                     if (drPosition.Net_Qty == 0)
                     {
-                        drPosition._MTM_Gain_Loss = drPosition.Net_Val;
+                        drPosition._MTM_Gain_Loss = drPosition.Sell_Qty * (drPosition.Sell_Avg - drPosition.Buy_Avg);
                     }
                     else if (drPosition.Net_Qty > 0 & drPosition.Sell_Qty == 0)
                     {
