@@ -32,9 +32,11 @@ namespace WindowsApplication.Forms.View
 
                             if (clsMarketwatch.dtOrderBook != null)
                             {
+                                grdPendingOrder.KeyDown -= new KeyEventHandler(grdOrdersBook_KeyDown);
                                 grdPendingOrder.KeyDown += new KeyEventHandler(grdOrdersBook_KeyDown);
                                 // The colouring handler is attached before DataSource is assigned
                                 // so that the rows created by binding pass through it.
+                                grdPendingOrder.AddingDataRow -= new AddingDataRowEventHandler(grdPendingOrder_AddingDataRow);
                                 grdPendingOrder.AddingDataRow += new AddingDataRowEventHandler(grdPendingOrder_AddingDataRow);
 
                                 grdPendingOrder.DataSource = clsMarketwatch.dtOrderBook;
@@ -413,6 +415,7 @@ namespace WindowsApplication.Forms.View
                             if (clsMarketwatch.dtTradeBook != null)
                             {
 
+                                grdTrades.AddingDataRow -= new AddingDataRowEventHandler(grdTrades_AddingDataRow);
                                 grdTrades.AddingDataRow += new AddingDataRowEventHandler(grdTrades_AddingDataRow);
 
                                 grdTrades.DataSource = clsMarketwatch.dtTradeBook;
