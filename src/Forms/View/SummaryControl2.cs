@@ -94,6 +94,12 @@ namespace WindowsApplication.Forms.View
         private void updateNewLimit(string message)
         {
         }
+        private static void disposeControls(Control.ControlCollection controls)
+        {
+            // Disposing a child removes it from the collection.
+            while (controls.Count > 0)
+                controls[0].Dispose();
+        }
         private void updateNewTrade(string message)
         {
             // Tab switches run on the UI thread. Off that thread, BeginInvoke queues the switch
@@ -166,6 +172,12 @@ namespace WindowsApplication.Forms.View
 
                             // The windows are cleared before the new controls are added, so each
                             // window ends up holding exactly one view.
+                            disposeControls(pendingOrdersWindow.Controls);
+                            disposeControls(netPositionWindow.Controls);
+                            disposeControls(deliveryLiftedWindow.Controls);
+                            disposeControls(LogWindow.Controls);
+                            disposeControls(deliveryPendingWindow.Controls);
+                            disposeControls(mailBoxWindow.Controls);
                             pendingOrdersWindow.Controls.Clear();
                             netPositionWindow.Controls.Clear();
                             deliveryLiftedWindow.Controls.Clear();
