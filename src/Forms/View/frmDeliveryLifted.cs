@@ -115,7 +115,8 @@ namespace WindowsApplication.Forms.View
             // The profile file lists each column by field name; colPos, colWidth and colVisible
             // are applied directly, so a colId that is not a grid column makes the indexer fail
             // and stops the rest of the load.
-            colProfile.ReadXml(clsConst.profilesFolder + "\\Profiles\\TradesDeliveryLifted.col");
+            if (System.IO.File.Exists(clsConst.profilesFolder + "\\Profiles\\TradesDeliveryLifted.col"))
+                colProfile.ReadXml(clsConst.profilesFolder + "\\Profiles\\TradesDeliveryLifted.col");
 
             // With an empty profile the designer layout is kept as it is.
             if (colProfile.Rows.Count >= 1)
@@ -430,8 +431,7 @@ namespace WindowsApplication.Forms.View
                 Profile.ReadXml(clsConst.profilesFolder + "\\Profiles\\TradesDeliveryLifted.col");
                 Profile.tblColumnProfileRow dr;
                 // The key on colId lets Rows.Find look up each column by field name; a grid column
-                // absent from the file gives a null row, and the exception is swallowed, leaving
-                // the file unwritten.
+                // absent from the file gives a null row and is skipped.
                 colProfile.PrimaryKey = new DataColumn[] { colProfile.colIdColumn };
                 int i = 1;
                 if (colProfile.Rows.Count >= 1)
@@ -441,6 +441,7 @@ namespace WindowsApplication.Forms.View
                     {
 
                         dr = (Profile.tblColumnProfileRow)colProfile.Rows.Find(col.FieldName);
+                        if (dr == null) continue;
                         dr.colPos = col.VisibleIndex;
                         dr.colWidth = col.Width;
                         i++;
