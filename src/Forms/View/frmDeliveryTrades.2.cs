@@ -231,10 +231,10 @@ namespace WindowsApplication.Forms.View
 
                 WindowsApplication.Dataset.Profile objDataset = new WindowsApplication.Dataset.Profile();
                 WindowsApplication.Dataset.Profile.tblColumnProfileDataTable objData = objDataset.tblColumnProfile;
-                // This reads a different profile file from the one loaded in frmTrades_Load. A
+                // This reads the same profile file as the one loaded in frmTrades_Load. A
                 // column marked hidden here keeps its current position and width and is only
                 // hidden.
-                objData.ReadXml(clsConst.profilesFolder + @"\Profiles\TradesDeliveryLifted.col");
+                objData.ReadXml(clsConst.profilesFolder + @"\Profiles\TradesDeliveryPending.col");
                 if (objData.Rows.Count >= 1)
                 {
                     foreach (WindowsApplication.Dataset.Profile.tblColumnProfileRow row in objData.Rows)
@@ -460,6 +460,7 @@ namespace WindowsApplication.Forms.View
                     foreach (Xceed.Grid.DataBoundColumn col in grdTrades.Columns)
                     {
                         objDataRow = ((WindowsApplication.Dataset.Profile.tblColumnProfileRow)objData.Rows.Find(col.FieldName));
+                        if (objDataRow == null) continue;
 
                         objDataRow.colPos = col.VisibleIndex;
                         objDataRow.colWidth = col.Width;
