@@ -25,6 +25,8 @@ namespace WindowsApplication.Forms.View
 
         DataSetNetPosition.NetPositionDataTable dtNet = new DataSetNetPosition.NetPositionDataTable();
 
+        private readonly object rebuildLock = new object();
+
         private System.ComponentModel.IContainer components = null;
 
         public frmNetPosition()
@@ -70,12 +72,15 @@ namespace WindowsApplication.Forms.View
 
         private void generateDataTableForNetPosition()
         {
+            // Only one rebuild runs at a time, since dtNet and drNet are shared fields.
+            lock (rebuildLock)
+            {
             // A fresh table is built on every trade so totals always reflect the whole trade book
             // rather than increments.
             dtNet = new DataSetNetPosition.NetPositionDataTable();
 
 
-            // Buy and sell sides are aggregated separately per client, scrip code and scrip name,
+            // Buy and sell sides are aggregated separately per client and scrip code,
             // then merged by the sell loop below. AvgPrice is quantity-weighted: trades of 100 at
             // 10.0 and 300 at 12.0 give (1000 + 3600) / 400 = 11.5.
             var qryBuyTrades = from dtTrade in clsMarketwatch.dtTradeBook.AsEnumerable()
@@ -84,13 +89,12 @@ namespace WindowsApplication.Forms.View
                                {
                                    ClientCode = dtTrade.Field<string>("Client Code", DataRowVersion.Current),
                                    ScripCode = dtTrade.Field<string>("Scrip Code", DataRowVersion.Current),
-                                   ScripName = dtTrade.Field<string>("Scrip Name", DataRowVersion.Current),
                                } into dtBuyTrade
                                select new
                                {
                                    ClientCode = dtBuyTrade.Key.ClientCode,
                                    ScripCode = dtBuyTrade.Key.ScripCode,
-                                   ScripName = dtBuyTrade.Key.ScripName,
+                                   ScripName = dtBuyTrade.First().Field<string>("Scrip Name"),
                                    NetBuyQty = dtBuyTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity")),
                                    AvgPrice = dtBuyTrade.Sum(dtTrade => dtTrade.Field<double>("Price") * dtTrade.Field<int>("Quantity")) / dtBuyTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity"))
                                };
@@ -134,13 +138,12 @@ namespace WindowsApplication.Forms.View
                                 {
                                     ClientCode = dtTrade.Field<string>("Client Code", DataRowVersion.Current),
                                     ScripCode = dtTrade.Field<string>("Scrip Code", DataRowVersion.Current),
-                                    ScripName = dtTrade.Field<string>("Scrip Name", DataRowVersion.Current),
                                 } into dtBuyTrade
                                 select new
                                 {
                                     ClientCode = dtBuyTrade.Key.ClientCode,
                                     ScripCode = dtBuyTrade.Key.ScripCode,
-                                    ScripName = dtBuyTrade.Key.ScripName,
+                                    ScripName = dtBuyTrade.First().Field<string>("Scrip Name"),
                                     NetSellQty = dtBuyTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity")),
                                     AvgPrice = dtBuyTrade.Sum(dtTrade => dtTrade.Field<double>("Price") * dtTrade.Field<int>("Quantity")) / dtBuyTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity"))
                                 };
@@ -256,6 +259,7 @@ namespace WindowsApplication.Forms.View
                 {
                     Monitor.Exit(GridControl1);
                 }
+            }
             }
         }
 
