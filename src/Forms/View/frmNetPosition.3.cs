@@ -28,13 +28,12 @@ namespace WindowsApplication.Forms.View
                                  {
                                      ClientCode = dtBuyTrade.Field<string>("Client Code", DataRowVersion.Current),
                                      ScripCode = dtBuyTrade.Field<string>("Scrip Code", DataRowVersion.Current),
-                                     ScripName = dtBuyTrade.Field<string>("Scrip Name", DataRowVersion.Current),
                                  } into gr
                                  select new
                                  {
                                      ClientCode = gr.Key.ClientCode,
                                      ScripCode = gr.Key.ScripCode,
-                                     ScripName = gr.Key.ScripName,
+                                     ScripName = gr.First().Field<string>("Scrip Name"),
                                      NetBuyQty = gr.Sum(dtTrade => dtTrade.Field<int>("Quantity")),                                    
                                      AvgPrice = gr.Sum(dtTrade => dtTrade.Field<double>("Price") * dtTrade.Field<int>("Quantity")) / gr.Sum(dtTrade => dtTrade.Field<int>("Quantity"))
                                  };
@@ -69,13 +68,12 @@ namespace WindowsApplication.Forms.View
                                  {
                                      ClientCode = dtBuyTrade.Field<string>("Client Code", DataRowVersion.Current),
                                      ScripCode = dtBuyTrade.Field<string>("Scrip Code", DataRowVersion.Current),
-                                     ScripName = dtBuyTrade.Field<string>("Scrip Name", DataRowVersion.Current),
                                  } into gr
                                  select new
                                  {
                                      ClientCode = gr.Key.ClientCode,
                                      ScripCode = gr.Key.ScripCode,
-                                     ScripName = gr.Key.ScripName,
+                                     ScripName = gr.First().Field<string>("Scrip Name"),
                                      NetSellQty = gr.Sum(dtTrade => dtTrade.Field<int>("Quantity")),
                                      AvgPrice = gr.Sum(dtTrade => dtTrade.Field<double>("Price") * dtTrade.Field<int>("Quantity")) / gr.Sum(dtTrade => dtTrade.Field<int>("Quantity"))
                                  };
@@ -193,8 +191,8 @@ namespace WindowsApplication.Forms.View
 
                     // Branches above work in price units, so the rate is applied here once, and
                     // the result is rounded to whole units. A flat position's value was converted
-                    // earlier, so it is multiplied by the rate a second time here.
-                    _dr._MTM_Gain_Loss = Convert.ToDecimal((_currencyRateMs * _dr._MTM_Gain_Loss).ToString("f0"));
+                    // earlier, so it is not multiplied by the rate again here.
+                    _dr._MTM_Gain_Loss = Convert.ToDecimal(((_dr.Net_Qty == 0 ? 1 : _currencyRateMs) * _dr._MTM_Gain_Loss).ToString("f0"));
                 }
 
                 // The grid is rebound to a fresh table on every refresh, so earlier results are
