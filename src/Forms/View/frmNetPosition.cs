@@ -13,6 +13,7 @@ namespace WindowsApplication.Forms.View
         WindowsApplication.Classes.clsMarketwatch.updateTradeConfirmationDelegate objTradeRefresh = null;
         WindowsApplication.Classes.clsMarketwatch.updateBuySellPriceDelegate currBuySellDelegate = null;
         DataSetNetPosition.NetPositionRow drNet;
+        bool blnDaysSet = false;
         public frmNetPosition()
         {
             InitializeComponent();
@@ -30,8 +31,11 @@ namespace WindowsApplication.Forms.View
             foreach (DataRow dr in dtMaster.Rows)
             {
                 this.btnRefresh.Enabled = Convert.ToBoolean(dr["SubmitRight"]);
-                DateTimePickerFrom.Value = MainFrame.g_ServerDate;
-                DateTimePickerTo.Value = MainFrame.g_ServerDate;
+                if (!blnDaysSet)
+                {
+                    DateTimePickerFrom.Value = MainFrame.g_ServerDate;
+                    DateTimePickerTo.Value = MainFrame.g_ServerDate;
+                }
             }
             DateTimePickerFrom.Enabled = false;
             DateTimePickerTo.Enabled = false;
@@ -95,6 +99,7 @@ namespace WindowsApplication.Forms.View
        {
            DateTimePickerFrom.Value = System.DateTime.Today.AddDays(-(g_NDays));
            DateTimePickerTo.Value = System.DateTime.Today.AddDays(-(g_NDays));
+           blnDaysSet = true;
            this.ShowDialog();
       }
 
