@@ -137,14 +137,13 @@ namespace WindowsApplication.Forms.View
                 chkAllSec.Checked = doAllScrips;
             }
 
-            // Whatever branch ran above, doAllScrips and the shared flag are both forced to true
-            // here, so the per-scrip branch in the totals loop below is never taken on load.
+            // The shared flag is forced to true, while doAllScrips keeps the choice read above,
+            // so the per-scrip branch in the totals loop below runs when all-scrips is unchecked.
             if (!clsMarketwatch.doAllScripTrades)
             {
                 clsMarketwatch.doAllScripTrades = true;
             }
 
-            doAllScrips = true;
             clsMarketwatch.doAllScripTrades = true;
 
             Profile.tblColumnProfileDataTable dt = profile.tblColumnProfile;
@@ -187,15 +186,15 @@ namespace WindowsApplication.Forms.View
                         if (r.Cells["BuyOrSell"].Value.ToString() == "B")
                         {
                             bq = bq + long.Parse(r.Cells["Quantity"].Value.ToString());
-                            // Only Price is summed, not Price times Quantity, so "Buy Val" is a
-                            // sum of prices. Example: two buys of 10 at 100 and 5 at 102 give bq
-                            // 15 and buyValue 202, so Buy ATP shows 13.47.
-                            buyValue = buyValue + double.Parse(r.Cells["Price"].Value.ToString());
+                            // Price times Quantity is summed, so "Buy Val" is the traded value.
+                            // Example: two buys of 10 at 100 and 5 at 102 give bq
+                            // 15 and buyValue 1510, so Buy ATP shows 100.67.
+                            buyValue = buyValue + double.Parse(r.Cells["Price"].Value.ToString()) * long.Parse(r.Cells["Quantity"].Value.ToString());
                         }
                         else
                         {
                             sq = sq + long.Parse(r.Cells["Quantity"].Value.ToString());
-                            sellValue = sellValue + double.Parse(r.Cells["Price"].Value.ToString());
+                            sellValue = sellValue + double.Parse(r.Cells["Price"].Value.ToString()) * long.Parse(r.Cells["Quantity"].Value.ToString());
                         }
                     }
                     else
@@ -208,12 +207,12 @@ namespace WindowsApplication.Forms.View
                     if (r.Cells["BuyOrSell"].Value.ToString() == "B")
                     {
                         bq = bq + long.Parse(r.Cells["Quantity"].Value.ToString());
-                        buyValue = buyValue + double.Parse(r.Cells["Price"].Value.ToString());
+                        buyValue = buyValue + double.Parse(r.Cells["Price"].Value.ToString()) * long.Parse(r.Cells["Quantity"].Value.ToString());
                     }
                     else
                     {
                         sq = sq + long.Parse(r.Cells["Quantity"].Value.ToString());
-                        sellValue = sellValue + double.Parse(r.Cells["Price"].Value.ToString());
+                        sellValue = sellValue + double.Parse(r.Cells["Price"].Value.ToString()) * long.Parse(r.Cells["Quantity"].Value.ToString());
                     }
                 }
             }
@@ -336,8 +335,9 @@ namespace WindowsApplication.Forms.View
                 foreach (DataBoundColumn c in grdTrades.Columns)
                 {
                     // Find needs the primary key set just above. A grid column whose FieldName has
-                    // no profile row gives null and throws on the next line.
+                    // no profile row gives null and is skipped.
                     r = (Profile.tblColumnProfileRow)dt.Rows.Find(c.FieldName);
+                    if (r == null) continue;
                     r.colPos = c.VisibleIndex;
                     r.colWidth = c.Width;
                 }
