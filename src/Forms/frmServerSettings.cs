@@ -21,22 +21,31 @@ namespace WindowsApplication.Forms
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            int autoReconnectDelay, demoServerPort, liveServerPort, pingDelay;
+            if (!int.TryParse(txtAutoReconnectInterval.Text, out autoReconnectDelay)
+                || !int.TryParse(txtDemoServer1Port.Text, out demoServerPort)
+                || !int.TryParse(txtLiveServer1Port.Text, out liveServerPort)
+                || !int.TryParse(txtPingInterval.Text, out pingDelay))
+            {
+                RadMessageBox.Show("Please enter valid numeric values for intervals and ports.");
+                return;
+            }
 
-            WindowsApplication.Properties.Settings.Default.AutoReconnectDelay = int.Parse(txtAutoReconnectInterval.Text);
+            WindowsApplication.Properties.Settings.Default.AutoReconnectDelay = autoReconnectDelay;
             WindowsApplication.Properties.Settings.Default.LiveServer1BCastIP = txtBroadcastServer1.Text;
             WindowsApplication.Properties.Settings.Default.LiveServer1BCastPort = txtBroadcastServer1Port.Text;
             WindowsApplication.Properties.Settings.Default.LiveServer2BCastIP = txtBroadcastServer2.Text;
             WindowsApplication.Properties.Settings.Default.LiveServer2BCastPort = txtBroadcastServer2Port.Text;
             WindowsApplication.Properties.Settings.Default.DemoServerIP = txtDemoServer1.Text;
-            WindowsApplication.Properties.Settings.Default.DemoServerPort = int.Parse(txtDemoServer1Port.Text);
+            WindowsApplication.Properties.Settings.Default.DemoServerPort = demoServerPort;
             WindowsApplication.Properties.Settings.Default.DemoServer2IP = txtDemoServer2.Text;
             WindowsApplication.Properties.Settings.Default.DemoServer2Port = txtDemoServer2Port.Text;
             WindowsApplication.Properties.Settings.Default.LiveServerIP = txtLiveServer1.Text;
-            WindowsApplication.Properties.Settings.Default.LiveServerPort = int.Parse(txtLiveServer1Port.Text);
+            WindowsApplication.Properties.Settings.Default.LiveServerPort = liveServerPort;
             WindowsApplication.Properties.Settings.Default.LiveServer2IP = txtLiveServer2.Text;
             WindowsApplication.Properties.Settings.Default.LiveServer2Port = txtLiveServer2Port.Text;
             WindowsApplication.Properties.Settings.Default.Password = txtPassword.Text;
-            WindowsApplication.Properties.Settings.Default.doPingDelay = int.Parse(txtPingInterval.Text);
+            WindowsApplication.Properties.Settings.Default.doPingDelay = pingDelay;
             WindowsApplication.Properties.Settings.Default.LoginId = txtUsername.Text;
             WindowsApplication.Properties.Settings.Default.AutoLogin = chkAutoLogin.Checked;
             WindowsApplication.Properties.Settings.Default.AutoReconnect = chkAutoReconnect.Checked;

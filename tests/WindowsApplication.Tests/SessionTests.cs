@@ -101,6 +101,12 @@ namespace WindowsApplication.Tests
             Box(settings, "txtUsername").Text = "demo1";
             Box(settings, "txtPassword").Text = "demo123";
 
+            // An empty port is refused with a message, and the form stays open.
+            Box(settings, "txtDemoServer1Port").Text = "";
+            Assert.Equal(new[] { "Please enter valid numeric values for intervals and ports." }, Answer(DialogResult.OK, () => Field<Button>(settings, "btnSave").PerformClick()));
+            Assert.False(settings.IsDisposed);
+            Box(settings, "txtDemoServer1Port").Text = ServersFixture.OrderPort.ToString();
+
             Assert.Equal(new[] { "Settings are saved, now you can login" }, Answer(DialogResult.OK, () => Field<Button>(settings, "btnSave").PerformClick()));
 
             Assert.True(settings.IsDisposed);
