@@ -182,11 +182,17 @@ namespace WindowsApplication
                 }
 
                 string data = e.Data.GetData(DataFormats.Text).ToString();
-                DataRow dataRow = (DataRow)grdMarketWatch.CurrentRow;                              
 
-                // The dragged row is the current row. It is removed before the text is reinserted,
-                // so the move does not leave a copy behind.
-                grdMarketWatch.DataRows.Remove(dataRow);
+                // The dragged rows are the selected rows. They are removed before the text is
+                // reinserted, so the move does not leave a copy behind.
+                List<DataRow> draggedRows = new List<DataRow>();
+                foreach (Row row in grdMarketWatch.SelectedRows)
+                {
+                    if (row is DataRow)
+                        draggedRows.Add((DataRow)row);
+                }
+                foreach (DataRow row in draggedRows)
+                    grdMarketWatch.DataRows.Remove(row);
 
                 // Empty drag text only removes the row.
                 if (data != string.Empty)
