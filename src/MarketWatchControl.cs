@@ -411,8 +411,11 @@ namespace WindowsApplication
                     foreach (DataBoundColumn currColumn in grdMarketWatch.Columns)
                     {
                         row = tblColumnProfile.Rows.Find(currColumn.FieldName) as Profile.tblColumnProfileRow;
-                        row.colPos = currColumn.VisibleIndex;
-                        row.colWidth = currColumn.Width;
+                        if (row != null)
+                        {
+                            row.colPos = currColumn.VisibleIndex;
+                            row.colWidth = currColumn.Width;
+                        }
                         i++;                        
                     }
                 
