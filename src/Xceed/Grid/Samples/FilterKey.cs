@@ -106,6 +106,12 @@ namespace Xceed.Grid.Samples
       if( this.FilterKeyType == Xceed.Grid.Samples.FilterKeyType.NullValue )
         return -1;
 
+      if( l_other.FilterKeyType == Xceed.Grid.Samples.FilterKeyType.AnyValue )
+        return -1;
+
+      if( l_other.FilterKeyType == Xceed.Grid.Samples.FilterKeyType.NullValue )
+        return 1;
+
       // Throws when this key's value is null or is not IComparable.
       IComparable l_thisValue = this.Value as IComparable;
       if( l_thisValue == null )
