@@ -112,6 +112,7 @@ namespace WindowsApplication
                     foreach (DataBoundColumn column in grdMarketWatch.Columns)
                     {
                         row = (Profile.tblColumnProfileRow) dtColProfile.Rows.Find(column.FieldName);
+                        if (row == null) continue;
                         row.colPos = column.VisibleIndex;
                         row.colWidth = column.Width;
                         index++;
@@ -153,7 +154,7 @@ namespace WindowsApplication
 
 
         /// <summary>
-        /// Appends every grid row to the shared market watch table and writes it to
+        /// Appends each grid row whose scrip is not yet in the shared market watch table and writes it to
         /// MarketWatch.pro. Only the instrument fields are kept and all price fields are saved as
         /// zero, so live prices are never persisted. Rows already in the table are not cleared
         /// first.
@@ -167,6 +168,10 @@ namespace WindowsApplication
                     clsMarketwatch.dsMarketwatch.Tables[0];
                 foreach (DataRow r in grdMarketWatch.DataRows)
                 {
+                    if (dtMarketWatch.Rows.Find(r.Cells["Scrip Code"].Value.ToString()) != null)
+                    {
+                        continue;
+                    }
                     MarketWatch.tblMarketWatchRow marketWatchRow = dtMarketWatch.NewtblMarketWatchRow();
                     marketWatchRow.Allow_Trade = Boolean.Parse((r.Cells["Allow Trade"].Value.ToString()));
                     marketWatchRow.Exchange = r.Cells["Exchange"].Value.ToString();
@@ -211,9 +216,11 @@ namespace WindowsApplication
                 if (r != null)
                 {
                     r.BeginEdit();
+                    try
+                    {
                     // The cell's present text is parsed as a decimal, so an empty or non-numeric
-                    // cell throws and the outer catch drops the rest of this update. Every cell
-                    // after the failing one keeps its old value, and EndEdit is not reached.
+                    // cell throws; the edit is then cancelled and the outer catch logs the
+                    // dropped update.
                     r.Cells["Buy Qty"].ForeColor = getTrendColor(decimal.Parse(r.Cells["Buy Qty"].Value.ToString()), buyQty, r.Cells["Buy Qty"].ForeColor);
                     r.Cells["Buy Qty"].Value = buyQty;
 
@@ -237,6 +244,12 @@ namespace WindowsApplication
                     r.Cells["Change"].Value = change;
                     r.Cells["Last Update Time"].Value = lastUpdateTime;
                     r.Cells["Last Traded Quantity"].Value = lastTradedQuantity;
+                    }
+                    catch
+                    {
+                        r.CancelEdit();
+                        throw;
+                    }
 
                     r.EndEdit();
                 }
@@ -613,9 +626,16 @@ namespace WindowsApplication
                 string data = e.Data.GetData(DataFormats.Text).ToString();
 
 
-                DataRow selectedDataRow = (DataRow)grdMarketWatch.CurrentRow;
-
-                grdMarketWatch.DataRows.Remove(selectedDataRow);
+                // The dragged rows are the selected rows, so all of them are removed before the
+                // text is reinserted.
+                List<DataRow> draggedRows = new List<DataRow>();
+                foreach (Row row in grdMarketWatch.SelectedRows)
+                {
+                    if (row is DataRow)
+                        draggedRows.Add((DataRow)row);
+                }
+                foreach (DataRow row in draggedRows)
+                    grdMarketWatch.DataRows.Remove(row);
 
                 if (data != string.Empty)
                 {

@@ -401,6 +401,30 @@ namespace Xceed.Grid
       OnEditEnded();
     }
 
+    /// <summary>Drops the values written since BeginEdit (and a row made by AddNew).</summary>
+    public void CancelEdit()
+    {
+      if( m_editLevel > 0 )
+        m_editLevel--;
+      if( m_editLevel == 0 )
+      {
+        System.Data.DataRowView newView = m_newView;
+        System.Data.DataRow source = m_source;
+        if( newView != null )
+        {
+          m_newView = null;
+          lock( source.Table )
+            newView.CancelEdit();
+        }
+        else if( source != null && source.RowState != System.Data.DataRowState.Detached && source.RowState != System.Data.DataRowState.Deleted )
+        {
+          lock( source.Table )
+            source.CancelEdit();
+        }
+      }
+      Changed( false );
+    }
+
     private void OnEditEnded()
     {
       EventHandler handler = this.EditEnded;
