@@ -208,7 +208,10 @@ namespace WindowsApplication
             #region restore size
 
             profile.tblColumnProfile.Rows.Clear();
-            profile.tblColumnProfile.ReadXml(clsConst.profilesFolder + "\\Profiles\\MarketWatch.col");
+            if (File.Exists(clsConst.profilesFolder + "\\Profiles\\MarketWatch.col"))
+            {
+                profile.tblColumnProfile.ReadXml(clsConst.profilesFolder + "\\Profiles\\MarketWatch.col");
+            }
             // Each saved row sets position, width and visibility for the column whose id it names.
             // With no rows the designer layout stays.
             if (profile.tblColumnProfile.Rows.Count >= 1)
@@ -502,11 +505,17 @@ namespace WindowsApplication
                         {
                             cell.AllowDrop = true;
                             //attach mouse events
+                            cell.MouseDown -= grdMarketWatch_MouseDown;
                             cell.MouseDown += grdMarketWatch_MouseDown;
+                            cell.DoubleClick -= grdMarketWatch_DoubleClick;
                             cell.DoubleClick += grdMarketWatch_DoubleClick;
+                            cell.MouseUp -= grdMarketWatch_MouseUp;
                             cell.MouseUp += grdMarketWatch_MouseUp;
+                            cell.MouseMove -= grdMarketWatch_MouseMove;
                             cell.MouseMove += grdMarketWatch_MouseMove;
+                            cell.DragOver -= grdMarketWatch_DragOver;
                             cell.DragOver += grdMarketWatch_DragOver;
+                            cell.DragDrop -= grdMarketWatch_DragDrop;
                             cell.DragDrop += grdMarketWatch_DragDrop;
                         }
                     }
