@@ -456,11 +456,17 @@ namespace WindowsApplication
                         {
                             cell.AllowDrop = true;
                             //attach mouse events
+                            cell.MouseDown -= grdMarketWatch_MouseDown;
                             cell.MouseDown += grdMarketWatch_MouseDown;
+                            cell.DoubleClick -= grdMarketWatch_DoubleClick;
                             cell.DoubleClick += grdMarketWatch_DoubleClick;
+                            cell.MouseUp -= grdMarketWatch_MouseUp;
                             cell.MouseUp += grdMarketWatch_MouseUp;
+                            cell.MouseMove -= grdMarketWatch_MouseMove;
                             cell.MouseMove += grdMarketWatch_MouseMove;
+                            cell.DragOver -= grdMarketWatch_DragOver;
                             cell.DragOver += grdMarketWatch_DragOver;
+                            cell.DragDrop -= grdMarketWatch_DragDrop;
                             cell.DragDrop += grdMarketWatch_DragDrop;
                         }
                     }
