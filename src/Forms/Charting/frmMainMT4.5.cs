@@ -545,10 +545,15 @@ namespace WindowsApplication.Forms.Charting
                     foreach (DataCell cell in dr.Cells)
                     {
                         cell.AllowDrop = true;
+                        cell.MouseDown -= grdMarketWatch_MouseDown;
                         cell.MouseDown += grdMarketWatch_MouseDown;
+                        cell.MouseUp -= grdMarketWatch_MouseUp;
                         cell.MouseUp += grdMarketWatch_MouseUp;
+                        cell.MouseMove -= grdMarketWatch_MouseMove;
                         cell.MouseMove += grdMarketWatch_MouseMove;
+                        cell.DragOver -= grdMarketWatch_DragOver;
                         cell.DragOver += grdMarketWatch_DragOver;
+                        cell.DragDrop -= grdMarketWatch_DragDrop;
                         cell.DragDrop += grdMarketWatch_DragDrop;
                     }
                 }
@@ -649,6 +654,7 @@ namespace WindowsApplication.Forms.Charting
                     foreach (DataBoundColumn currColumn in grdMarketWatch.Columns)
                     {
                         Profile.tblColumnProfileRow row = tblColumnProfile.Rows.Find(currColumn.FieldName) as Profile.tblColumnProfileRow;
+                        if (row == null) continue;
                         row.colPos = currColumn.VisibleIndex;
                         row.colWidth = currColumn.Width;
                     }
