@@ -56,13 +56,18 @@ namespace WindowsApplication.Forms.View
 
             this.KeyDown += new KeyEventHandler(frmNetPosition_KeyDown);
 
-            // Both handlers are added to shared static lists. The lists then hold references to
-            // this control.
+            // Both handlers are added to shared static lists and leave them when this control is
+            // disposed.
             objTradeRefresh = new Classes.clsMarketwatch.updateTradeConfirmationDelegate(updateGrid);
             Classes.clsMarketwatch.orderEasyMessageList.Add(objTradeRefresh);
 
             currBuySellDelegate = new Classes.clsMarketwatch.updateBuySellPriceDelegate(updateBuySellPrice);
             Classes.clsMarketwatch.marketWatchBuySellList.Add(currBuySellDelegate);
+            this.Disposed += delegate
+            {
+                Classes.clsMarketwatch.orderEasyMessageList.Remove(objTradeRefresh);
+                Classes.clsMarketwatch.marketWatchBuySellList.Remove(currBuySellDelegate);
+            };
             generateDataTableForNetPosition();
             // In docked mode the control fills its parent and takes the grid styling. The Left,
             // Top and Width set above have no effect once Dock is Fill.
@@ -100,13 +105,12 @@ namespace WindowsApplication.Forms.View
                                     // matches.
                                     ClientCode = dtTrade.Field<string>("trdClientCode", DataRowVersion.Current).ToUpper(),
                                     ScripCode = dtTrade.Field<string>("trdScripCode", DataRowVersion.Current),
-                                    ScripName = dtTrade.Field<string>("trdScripName", DataRowVersion.Current)
                                 }
                                     into dtBuyTrade select new
                                     {
                                         dtBuyTrade.Key.ClientCode,
                                         dtBuyTrade.Key.ScripCode,
-                                        dtBuyTrade.Key.ScripName,
+                                        ScripName = dtBuyTrade.First().Field<string>("trdScripName"),
                                         NetBuyQty = dtBuyTrade.Sum(dtTrade => dtTrade.Field<long>("trdQuantity")), //TOTAL BUY QTY
                                         AvgPrice = dtBuyTrade.Sum(dtTrade => dtTrade.Field<decimal>("trdPrice") * dtTrade.Field<long>("trdQuantity")) / dtBuyTrade.Sum(dtTrade => dtTrade.Field<long>("trdQuantity")) 
                                     };
@@ -170,14 +174,13 @@ namespace WindowsApplication.Forms.View
                                  {
                                      ClientCode = dtTrade.Field<string>("trdClientCode", DataRowVersion.Current).ToUpper(),
                                      ScripCode = dtTrade.Field<string>("trdScripCode", DataRowVersion.Current),
-                                     ScripName = dtTrade.Field<string>("trdScripName", DataRowVersion.Current)
                                  }
                                      into dtBuyTrade
                                      select new
                                      {
                                          dtBuyTrade.Key.ClientCode,
                                          dtBuyTrade.Key.ScripCode,
-                                         dtBuyTrade.Key.ScripName,
+                                         ScripName = dtBuyTrade.First().Field<string>("trdScripName"),
                                          NetSellQty = dtBuyTrade.Sum(dtTrade => dtTrade.Field<long>("trdQuantity")), //TOTAL SELL QTY
                                          AvgPrice = dtBuyTrade.Sum(dtTrade => dtTrade.Field<decimal>("trdPrice") * dtTrade.Field<long>("trdQuantity")) / dtBuyTrade.Sum(dtTrade => dtTrade.Field<long>("trdQuantity")) //AS IN ABOVE EXAMPLE
                                      };
