@@ -112,6 +112,7 @@ namespace WindowsApplication.Forms.View
             // load.
             objTradeRefresh = new clsMarketwatch.updateTradeConfirmationDelegate(refreshData);
             clsMarketwatch.orderEasyMessageList.Add(objTradeRefresh);
+            this.Disposed += delegate { clsMarketwatch.orderEasyMessageList.Remove(objTradeRefresh); };
             refreshData(String.Empty);
             sizeToFitToolStripMenuItem_Click(this, new EventArgs());
         }
@@ -366,6 +367,7 @@ namespace WindowsApplication.Forms.View
                 {
                     {
                         drCPM = (WindowsApplication.Dataset.Profile.tblColumnProfileRow)dtCP.Rows.Find(dc.FieldName);
+                        if (drCPM == null) continue;
                         drCPM.colPos = dc.VisibleIndex;
                         drCPM.colWidth = dc.Width;
                         row++;
