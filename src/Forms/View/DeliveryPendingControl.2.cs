@@ -251,6 +251,7 @@ namespace WindowsApplication.Forms.View
             // from any thread.
             objTradeRefresh = new clsMarketwatch.updateTradeConfirmationDelegate(refreshData);
             clsMarketwatch.orderEasyMessageList.Add(objTradeRefresh);
+            this.Disposed += delegate { clsMarketwatch.orderEasyMessageList.Remove(objTradeRefresh); };
 
             // Loads the grid once on open, without waiting for a message.
             refreshData(string.Empty);
