@@ -2436,28 +2436,28 @@ namespace WindowsApplication.Classes
                     }
                     if (doSyncNew)
                     {
-                        string strsendTipSound= "";
+                        string tipsMessage= "";
                         if (callShort != "")
                         {
-                            strsendTipSound="Intraday Calls : " + callShort;
+                            tipsMessage="Intraday Calls : " + callShort;
                         }
                          if (callShort2 != "")
                         {
-                            if (strsendTipSound == "")
+                            if (tipsMessage == "")
                             {
                                 // The long-term list is shown under the "Short Term Calls" heading
                                 // and the short-term list under "Intraday Calls".
-                                strsendTipSound= "Short Term Calls : " + callShort2;
+                                tipsMessage= "Short Term Calls : " + callShort2;
                             }
                             else
                             {
-                                 strsendTipSound = strsendTipSound + " , Short Term Calls : " + callShort2;
+                                 tipsMessage = tipsMessage + " , Short Term Calls : " + callShort2;
                             }
                         }
 
-                        if (strsendTipSound != "")
+                        if (tipsMessage != "")
                         {
-                            alerts.setLog(strsendTipSound, Color.White, true);
+                            alerts.setLog(tipsMessage, Color.White, true);
                         }
                     }
 
