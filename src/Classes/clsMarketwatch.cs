@@ -775,12 +775,12 @@ namespace WindowsApplication.Classes
                         }
 
                         string   decompressString = dataList;
-                        char[] trimTrace = new char[] { '\t' };
-                        char[] trimEndList = new char[] { '\r', '\n' };
+                        char[] columnSeparators = new char[] { '\t' };
+                        char[] rowSeparators = new char[] { '\r', '\n' };
                         // Splitting on both '\r' and '\n' turns every CRLF into a line followed by
                         // an empty string. Those empty strings are dropped by the length test
                         // below.
-                        string[] dataArraySplitRows = decompressString.Split(trimEndList);
+                        string[] dataArraySplitRows = decompressString.Split(rowSeparators);
                         // These are fixed tab-separated column positions in each broadcast row.
                         // Column 0 is the exchange and column 1 is the scrip code. Reordering them
                         // must match the server's row layout.
@@ -809,7 +809,7 @@ namespace WindowsApplication.Classes
                                 // If a row has fewer columns than a position, that field falls
                                 // back to 0, or to "" or "NA" for text fields. A short row
                                 // therefore still publishes, with zeros in the missing fields.
-                                string[] dataArraySplitColumns = rowData.Split(trimTrace);
+                                string[] dataArraySplitColumns = rowData.Split(columnSeparators);
                                 try
                                 {
                                     // The scalar variables are declared outside the loop. If
