@@ -774,13 +774,12 @@ namespace WindowsApplication.Classes
                             }
                         }
 
-                        string   decompressString = dataList;
                         char[] columnSeparators = new char[] { '\t' };
                         char[] rowSeparators = new char[] { '\r', '\n' };
                         // Splitting on both '\r' and '\n' turns every CRLF into a line followed by
                         // an empty string. Those empty strings are dropped by the length test
                         // below.
-                        string[] dataArraySplitRows = decompressString.Split(rowSeparators);
+                        string[] dataArraySplitRows = dataList.Split(rowSeparators);
                         // These are fixed tab-separated column positions in each broadcast row.
                         // Column 0 is the exchange and column 1 is the scrip code. Reordering them
                         // must match the server's row layout.
