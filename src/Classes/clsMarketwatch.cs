@@ -746,7 +746,6 @@ namespace WindowsApplication.Classes
                          string exchange = "";
                          DateTime lastTradedTime = System.DateTime.Now;
                          string dataList = string.Empty;
-                        string decompressed = "";
                         // The packet is an Xceed-compressed stream. It is inflated into memory and
                         // then decoded with the system default ANSI code page, so the sender must
                         // encode with that same code page.
