@@ -1437,8 +1437,7 @@ namespace WindowsApplication.Classes
                 if (result >= 1)
                 {
                     currPosition = result;
-                    frmMainMT4 parentForm12 = parentForm;
-                    parentForm12.setUsername(currUsername);
+                    parentForm.setUsername(currUsername);
                     clsLogFile.toLog(3, "Login Successfull!");
                     alerts.setLog("Login Successfull!", clsConst.statusColors.success, false);
                     isOrderServerConnected = true;
