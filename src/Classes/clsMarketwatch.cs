@@ -2603,7 +2603,7 @@ namespace WindowsApplication.Classes
                         currTradeRowDelivery.Group = currTradeRow.Group;
                         currTradeRowDelivery.BuyOrSell = currTradeRow.BuyOrSell;
                         currTradeRowDelivery.Quantity = currTradeRow.Quantity;
-                        currTradeRowDelivery.Price = (double)currTradeRow.Price;
+                        currTradeRowDelivery.Price = currTradeRow.Price;
                         currTradeRowDelivery.ProOrCli = currTradeRow.ProOrCli;
                         currTradeRowDelivery.Client_Code = currTradeRow.Client_Code;
                         currTradeRowDelivery.Order_No = currTradeRow.Order_No.ToString();
