@@ -1514,30 +1514,30 @@ namespace WindowsApplication.Classes
                     vots.InnerDuplexChannel.Closed += new EventHandler(InnerDuplexChannel_Closed);
                     vots.InnerDuplexChannel.Faulted += new EventHandler(InnerDuplexChannel_Faulted);
                     
-                    return 1;
+                    return clsConst.loginError.loginDone;
 
                 }
                 else
                 {
-                    if (result == -2)
+                    if (result == clsConst.loginError.incorrectUserOrPassword)
                     {
                         alerts.setLog("Login Reconnect : Incorrect Username or Password", clsConst.statusColors.failure, true);
                         if (!isReconnect)
                         {
                             callSendMessage("Login Error : Incorrect Username or Password");
                         }
-                        return -2;
+                        return clsConst.loginError.incorrectUserOrPassword;
                     }
-                    else if (result == -3)
+                    else if (result == clsConst.loginError.alreadyLoggedIn)
                     {
                         alerts.setLog("Login Reconnect : User is already logged in", clsConst.statusColors.failure, true);
                         if (!isReconnect)
                         {
                             callSendMessage("Login Error : User is already logged in");
                         }
-                        return -3;
+                        return clsConst.loginError.alreadyLoggedIn;
                     }
-                    else if (result == -4)
+                    else if (result == clsConst.loginError.userIdLocked)
                     {
                         alerts.setLog("Login Reconnect : User Id is locked", clsConst.statusColors.failure, true);
                         isLoginDoneOnce = false;
@@ -1545,9 +1545,9 @@ namespace WindowsApplication.Classes
                         {
                             callSendMessage("Login Error :  User Id is locked");
                         }
-                        return -4;
+                        return clsConst.loginError.userIdLocked;
                     }
-                    else if (result == -5)
+                    else if (result == clsConst.loginError.passwordExpired)
                     {
                         alerts.setLog("Login Reconnect : Password is expired, please change the password", clsConst.statusColors.failure, true);
                         isLoginDoneOnce = false;
@@ -1555,9 +1555,9 @@ namespace WindowsApplication.Classes
                         {
                             callSendMessage("Login Error : Password is expired, please change the password");
                         }
-                        return -5;
+                        return clsConst.loginError.passwordExpired;
                     }
-                    else if (result == -6)
+                    else if (result == clsConst.loginError.numberOfAttemptsExceeds)
                     {
                         alerts.setLog("Login Reconnect : Number of wrong password attempts exceeded, please contact administrator", clsConst.statusColors.failure, true);
                         isLoginDoneOnce = false;
@@ -1565,7 +1565,7 @@ namespace WindowsApplication.Classes
                         {
                             callSendMessage("Login Error : Number of wrong password attempts exceeded, please contact administrator");
                         }
-                        return -6;
+                        return clsConst.loginError.numberOfAttemptsExceeds;
                     }
                     else if (result == -7)
                     {
@@ -1598,7 +1598,7 @@ namespace WindowsApplication.Classes
                         {
                             callSendMessage("Login Error : Incorrect Username or Password");
                         }
-                        return -2;
+                        return clsConst.loginError.incorrectUserOrPassword;
                     }
                 }
             }
@@ -1613,7 +1613,7 @@ namespace WindowsApplication.Classes
                     callSendMessage("Login Error : Could not contact Server, please try again!");
                 }
                 clsLogFile.toLogError(MethodBase.GetCurrentMethod(), fe, "0");
-                return -91;
+                return clsConst.loginError.couldNotContactServer;
             }
             catch (EndpointNotFoundException en)
             {
@@ -1626,7 +1626,7 @@ namespace WindowsApplication.Classes
                     callSendMessage("Login Error : Could not contact Server, please try again!");
                 }
                 clsLogFile.toLogError(MethodBase.GetCurrentMethod(), en, "0");
-                return -91;
+                return clsConst.loginError.couldNotContactServer;
             }
             catch (ProtocolException pe)
             {
@@ -1639,7 +1639,7 @@ namespace WindowsApplication.Classes
                     callSendMessage("Login Error : Could not contact Server, please try again!");
                 }
                 clsLogFile.toLogError(MethodBase.GetCurrentMethod(), pe, "0");
-                return -91;
+                return clsConst.loginError.couldNotContactServer;
             }
             catch (ServerTooBusyException serTooBusy)
             {
@@ -1653,7 +1653,7 @@ namespace WindowsApplication.Classes
                 }
 
                 clsLogFile.toLogError(MethodBase.GetCurrentMethod(), serTooBusy, "0");
-                return -91;
+                return clsConst.loginError.couldNotContactServer;
             }
             catch (CommunicationException comEx)
             {
@@ -1666,7 +1666,7 @@ namespace WindowsApplication.Classes
                     callSendMessage("Login Error : Could not contact Server, please try again!");
                 }
                 clsLogFile.toLogError(MethodBase.GetCurrentMethod(), comEx, "0");
-                return -91;
+                return clsConst.loginError.couldNotContactServer;
             }
             catch (TimeoutException timeOutEx)
             {
@@ -1679,7 +1679,7 @@ namespace WindowsApplication.Classes
                     callSendMessage("Login Error : Could not contact Server, please try again!");
                 }
                 clsLogFile.toLogError(MethodBase.GetCurrentMethod(), timeOutEx, "0");
-                return -91;
+                return clsConst.loginError.couldNotContactServer;
             }
             catch (Exception ex)
             {
@@ -1692,7 +1692,7 @@ namespace WindowsApplication.Classes
                     callSendMessage("Login Error :" + ex.ToString());
                 }
                 clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex, "0");
-                return -92;
+                return clsConst.loginError.unknownError;
             }
         }
         private static void InnerDuplexChannel_Opened(Object sender, EventArgs e)
@@ -1891,7 +1891,7 @@ namespace WindowsApplication.Classes
                                 // true). Nothing happens if AutoReconnect is off or both attempts
                                 // fail, and the waiting bar then stays shown.
                                 int connectionResult = doLogin(false, true);
-                                if (connectionResult == 1)
+                                if (connectionResult == clsConst.loginError.loginDone)
                                 {
                                     downloadMessagesTipsAndDelivery();
                                     parentForm.stopWaitingBar();
@@ -1904,7 +1904,7 @@ namespace WindowsApplication.Classes
                                 else
                                 {
                                     connectionResult = doLogin(true, true);
-                                    if (connectionResult == 1)
+                                    if (connectionResult == clsConst.loginError.loginDone)
                                     {
                                         downloadMessagesTipsAndDelivery();
                                         parentForm.stopWaitingBar();
