@@ -53,12 +53,12 @@ namespace WindowsApplication.Forms
                 clsMarketwatch.currPassword = txtPassword.Text;
 
                 int result = clsMarketwatch.doLogin(false, false);
-                if (result == -91)
+                if (result == clsConst.loginError.couldNotContactServer)
                 {
                     result = clsMarketwatch.doLogin(true, true);
                 }
 
-                if (result == 1)
+                if (result == clsConst.loginError.loginDone)
                 {
                     afterLogin();
                     this.Close();
