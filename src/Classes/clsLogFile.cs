@@ -17,7 +17,7 @@ namespace WindowsApplication.Classes
         private static int count = 0;
         private static StreamWriter logFile;
         private static Random rnd = new Random(4);
-        private static int i = 1;
+        private static int logFileNumber = 1;
         private static bool isOldLogsRemoved = false;
         /// <summary>
         /// Runs once per process, before the first message: it moves every file whose name contains
@@ -92,10 +92,10 @@ namespace WindowsApplication.Classes
                     {
                         // Bumping the counter keeps file names apart when two files are opened
                         // within the same second.
-                        i++;
+                        logFileNumber++;
                         // The 12-hour "hh" has no AM/PM marker, so a morning name and an evening
                         // name differ only through the counter.
-                        logFile = new StreamWriter((WindowsApplication.Properties.Settings.Default.LogFolderTodays + @"\zlogFile" + string.Format("{0:yyyy-MM-dd hhmmss}", DateTime.Now) + " " + i + ".txt"));
+                        logFile = new StreamWriter((WindowsApplication.Properties.Settings.Default.LogFolderTodays + @"\zlogFile" + string.Format("{0:yyyy-MM-dd hhmmss}", DateTime.Now) + " " + logFileNumber + ".txt"));
                         logFile.WriteLine(Application.UserAppDataPath);
                         logFile.WriteLine(System.Environment.NewLine + "                          " + string.Format("{0:hh:mm:ss tt}", DateTime.Now) + System.Environment.NewLine + message);
                     }
