@@ -14,7 +14,7 @@ namespace WindowsApplication.Classes
     {
         public delegate void delegateSubmitLog(string message, bool reset, int level);
         public static delegateSubmitLog submitLog;
-        private static int count = 0;
+        private static int messagesInFile = 0;
         private static StreamWriter logFile;
         private static Random rnd = new Random(4);
         private static int logFileNumber = 1;
@@ -81,7 +81,7 @@ namespace WindowsApplication.Classes
                         removeOldLogs();
                     }
                     // After 101 writes the file is closed, so the next message opens a new file.
-                    count++;
+                    messagesInFile++;
 
 
                     if (logFile != null)
@@ -101,10 +101,10 @@ namespace WindowsApplication.Classes
                     }
                     // Flushing after each message keeps the file current if the process dies.
                     logFile.Flush();
-                    if (count > 100)
+                    if (messagesInFile > 100)
                     {
                         closeLog();
-                        count = 0;
+                        messagesInFile = 0;
                     }
                     if (submitLog != null)
                     {
