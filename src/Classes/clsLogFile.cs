@@ -191,18 +191,17 @@ namespace WindowsApplication.Classes
             // Create the source, if it does not already exist.
             string sourceName = "VOTS";
             string logName = "Application";
-            string msg = message;
             // Creating an event source needs administrator rights, so this can throw; callers
             // inside a catch get no further fallback.
             if (!EventLog.SourceExists(sourceName))
                 EventLog.CreateEventSource(sourceName, logName);
 
             // Write an informational entry to the event log.
-            EventLog.WriteEntry(sourceName, msg);
+            EventLog.WriteEntry(sourceName, message);
 
             // Each message is written twice, first as information and then as an error with event
             // id 234.
-            EventLog.WriteEntry(sourceName, msg, EventLogEntryType.Error, 234);
+            EventLog.WriteEntry(sourceName, message, EventLogEntryType.Error, 234);
         }
     }
 }
