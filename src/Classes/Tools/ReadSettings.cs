@@ -9,7 +9,7 @@ namespace WindowsApplication.Classes.Tools
     {
         public void readAllSettings()
         {
-            ModifyRegistry myRegistry = new ModifyRegistry();
+            RegistryReader myRegistry = new RegistryReader();
 
             StringBuilder sb = new StringBuilder();
 

@@ -7,7 +7,7 @@ namespace WindowsApplication.Classes.Tools
     /// Reads a value from any registry key given by its full path, such as
     /// HKLM\Software\Microsoft\Windows NT\CurrentVersion\Winlogon.
     /// </summary>
-    class ModifyRegistry
+    class RegistryReader
     {
         /// <summary>
         /// The first part of the path names the hive, short or long (HKLM or HKEY_LOCAL_MACHINE).
