@@ -55,11 +55,11 @@ namespace WindowsApplication.Forms.View
         private void columnProfileToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Forms.ContexMenuForm.frmDeliveryLiftedColumnProfile frm = new Forms.ContexMenuForm.frmDeliveryLiftedColumnProfile();
-            // The dialog is modal, so the profile it saves is on disk before Function reads it.
-            // Widths are then refitted because Function does not set them.
+            // The dialog is modal, so the profile it saves is on disk before applyColumnProfile reads it.
+            // Widths are then refitted because applyColumnProfile does not set them.
             frm.ShowDialog();
             frm.Focus();
-            Function();
+            applyColumnProfile();
             sizeToFitToolStripMenuItem_Click(sender, e);
         }
 
@@ -482,7 +482,7 @@ namespace WindowsApplication.Forms.View
         /// Restores column order and visibility from the saved profile. Widths are not set here,
         /// and any error leaves the current layout unchanged.
         /// </summary>
-        private void Function()
+        private void applyColumnProfile()
         {
             try
             {

@@ -289,7 +289,7 @@ namespace WindowsApplication.Forms.View
         /// Reapplies saved order and visibility but not widths, since the caller sizes to fit right
         /// afterwards.
         /// </summary>
-        private void Function()
+        private void applyColumnProfile()
         {
             Profile.tblColumnProfileDataTable dtProfile = profile.tblColumnProfile;
             dtProfile.Rows.Clear();
@@ -311,7 +311,7 @@ namespace WindowsApplication.Forms.View
             Frm.Focus();
             // The profile dialog may have changed the saved file, so the layout is read again once
             // it closes.
-            Function();
+            applyColumnProfile();
             sizeToFitToolStripMenuItem_Click(sender, e);
         }
 

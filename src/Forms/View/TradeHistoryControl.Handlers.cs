@@ -45,7 +45,7 @@ namespace WindowsApplication.Forms.View
                 frmObj.Focus();
                 // This rereads the profile the dialog may have changed, then refits all widths.
                 // Any exception from the dialog or reload is discarded.
-                Function();
+                applyColumnProfile();
                 sizeToFitToolStripMenuItem_Click(sender, e);
             }
             catch (Exception)
@@ -263,7 +263,7 @@ namespace WindowsApplication.Forms.View
                 obColumn.Width = (obColumn.GetFittedWidth());
             }
         }
-        private void Function()
+        private void applyColumnProfile()
         {
             Profile.tblColumnProfileDataTable dtColumnProfile = profile.tblColumnProfile;
             dtColumnProfile.Rows.Clear();

@@ -44,11 +44,11 @@ namespace WindowsApplication.Forms.View
         private void columnProfileToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmTradesColumnProfile frmCP = new frmTradesColumnProfile();
-            // ShowDialog blocks, so the profile is re-read only after the dialog closes. Function
+            // ShowDialog blocks, so the profile is re-read only after the dialog closes. applyColumnProfile
             // applies position and visibility, and widths come from the size-to-fit call.
             frmCP.ShowDialog();
             frmCP.Focus();
-            Function();
+            applyColumnProfile();
             sizeToFitToolStripMenuItem_Click(sender, e);
         }
 
@@ -307,7 +307,7 @@ namespace WindowsApplication.Forms.View
             }
         }
 
-        private void Function()
+        private void applyColumnProfile()
         {
             Dataset.Profile.tblColumnProfileDataTable dtCP = profile.tblColumnProfile;
             dtCP.Rows.Clear();

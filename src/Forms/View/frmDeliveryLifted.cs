@@ -43,7 +43,7 @@ namespace WindowsApplication.Forms.View
             frmDeliveryLiftedColumnProfile frm1 = new frmDeliveryLiftedColumnProfile();
             frm1.ShowDialog();
             frm1.Focus();
-            Function();
+            applyColumnProfile();
             sizeToFitToolStripMenuItem_Click(sender, e);
         }
 
@@ -378,7 +378,7 @@ namespace WindowsApplication.Forms.View
         /// Reapplies only position and visibility from the saved profile after the profile dialog
         /// closes; errors such as a missing file are swallowed and the grid is left as it was.
         /// </summary>
-        private void Function()
+        private void applyColumnProfile()
         {
             try
             {

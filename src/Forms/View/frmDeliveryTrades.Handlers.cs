@@ -48,7 +48,7 @@ namespace WindowsApplication.Forms.View
             frmDeliveryPendingColumnProfile.Focus();
             // The profile is reloaded only after the modal dialog returns, so changes made in the
             // dialog are picked up.
-            Function();
+            applyColumnProfile();
             sizeToFitToolStripMenuItem_Click(sender, e);
 
         }
@@ -390,7 +390,7 @@ namespace WindowsApplication.Forms.View
         /// closes. Widths are not read, because the caller refits them afterwards. Any failure
         /// leaves the current layout unchanged.
         /// </summary>
-        private void Function()
+        private void applyColumnProfile()
         {
             try
             {

@@ -51,7 +51,7 @@ namespace WindowsApplication.Forms.View
             f.Focus();
             // Reloads the profile after the dialog closes, in case the dialog wrote a new
             // Trades.col.
-            Function();
+            applyColumnProfile();
             sizeToFitToolStripMenuItem_Click(sender, e);
         }
         
@@ -278,7 +278,7 @@ namespace WindowsApplication.Forms.View
             }
         }
 
-        private void Function()
+        private void applyColumnProfile()
         {
             // Same profile load as in Load but without widths, because the caller refits widths
             // straight after.
