@@ -192,18 +192,18 @@ namespace WindowsApplication.Forms.View
                 {
                     if (!all)
                     {
-                        if (((CellRow)tr).Cells["Scrip Code"].Value.ToString() == scC)
+                        if (tr.Cells["Scrip Code"].Value.ToString() == scC)
                         {
                             tr.Visible = true;
-                            if (((CellRow)tr).Cells["BuyOrSell"].Value.ToString() == "B")
+                            if (tr.Cells["BuyOrSell"].Value.ToString() == "B")
                             {
-                                bq += long.Parse(((CellRow)tr).Cells["Quantity"].Value.ToString());
-                                bv += double.Parse(((CellRow)tr).Cells["Price"].Value.ToString());
+                                bq += long.Parse(tr.Cells["Quantity"].Value.ToString());
+                                bv += double.Parse(tr.Cells["Price"].Value.ToString());
                             }
                             else
                             {
-                                sq += long.Parse(((CellRow)tr).Cells["Quantity"].Value.ToString());
-                                sv += double.Parse(((CellRow)tr).Cells["Price"].Value.ToString());
+                                sq += long.Parse(tr.Cells["Quantity"].Value.ToString());
+                                sv += double.Parse(tr.Cells["Price"].Value.ToString());
                             }
                         }
                         else
@@ -214,15 +214,15 @@ namespace WindowsApplication.Forms.View
                     else
                     {
                         // Any trdBuyOrSell value other than "B" is totalled as a sell.
-                        if (((CellRow)tr).Cells["trdBuyOrSell"].Value.ToString() == "B")
+                        if (tr.Cells["trdBuyOrSell"].Value.ToString() == "B")
                         {
-                            bq += long.Parse(((CellRow)tr).Cells["trdQuantity"].Value.ToString());
-                            bv += double.Parse(((CellRow)tr).Cells["trdPrice"].Value.ToString());
+                            bq += long.Parse(tr.Cells["trdQuantity"].Value.ToString());
+                            bv += double.Parse(tr.Cells["trdPrice"].Value.ToString());
                         }
                         else
                         {
-                            sq += long.Parse(((CellRow)tr).Cells["trdQuantity"].Value.ToString());
-                            sv += double.Parse(((CellRow)tr).Cells["trdPrice"].Value.ToString());
+                            sq += long.Parse(tr.Cells["trdQuantity"].Value.ToString());
+                            sv += double.Parse(tr.Cells["trdPrice"].Value.ToString());
                         }
                     }
                 }
@@ -354,7 +354,7 @@ namespace WindowsApplication.Forms.View
             Xceed.Grid.DataRow dr = e.DataRow;
             // Rows are coloured only as they are added. A trend colour change shows on existing
             // rows only after the next refresh.
-            if (((CellRow)dr).Cells["trdBuyOrSell"].Value.ToString() == "B")
+            if (dr.Cells["trdBuyOrSell"].Value.ToString() == "B")
             {
                 dr.BackColor = Settings.Default.TradesUpTrendColor;
             }
@@ -373,7 +373,7 @@ namespace WindowsApplication.Forms.View
             {
                 // Only ddlBS text is upper-cased, so the cell must already hold the upper-case
                 // code to match. "BOTH" shows every row.
-                if (((CellRow)dr).Cells["trdBuyOrSell"].Value.ToString() == ddlBS.Text.ToUpper())
+                if (dr.Cells["trdBuyOrSell"].Value.ToString() == ddlBS.Text.ToUpper())
                 {
                     dr.Visible = true;
                 }
