@@ -123,8 +123,8 @@ namespace WindowsApplication.Forms.View
             {
                 foreach (Profile.tblColumnProfileRow dr in colProfile.Rows)
                 {
-                    grdTrades.Columns[dr.colId].VisibleIndex = (int)dr.colPos;
-                    grdTrades.Columns[dr.colId].Width = (int)dr.colWidth;
+                    grdTrades.Columns[dr.colId].VisibleIndex = dr.colPos;
+                    grdTrades.Columns[dr.colId].Width = dr.colWidth;
                     grdTrades.Columns[dr.colId].Visible = dr.colVisible;
                 }
             }
@@ -165,13 +165,13 @@ namespace WindowsApplication.Forms.View
             // so the filter row sits directly above the data.
             grdTrades.FixedHeaderRows.Add(new GroupByRow());
             m_filterRow = new FilterRow();
-            ((Row)m_filterRow).Height = 32;
+            m_filterRow.Height = 32;
             grdTrades.FixedHeaderRows.Add(m_filterRow);
 
             SpacerRow m_filterRowGrouping = new SpacerRow();
-            ((Row)m_filterRowGrouping).Height = 4;
+            m_filterRowGrouping.Height = 4;
             grdTrades.FixedHeaderRows.Add(m_filterRowGrouping);
-            ((GridElement)m_filterRow).Font = new Font(((GridElement)m_filterRow).Font, FontStyle.Regular);
+            m_filterRow.Font = new Font(m_filterRow.Font, FontStyle.Regular);
         }
 
         /// <summary>
@@ -224,8 +224,8 @@ namespace WindowsApplication.Forms.View
                         // keep their current index and width, and only their visibility is set.
                         if (dr.colVisible)
                         {
-                            grdTrades.Columns[dr.colId].VisibleIndex = (int)dr.colPos;
-                            grdTrades.Columns[dr.colId].Width = (int)dr.colWidth;
+                            grdTrades.Columns[dr.colId].VisibleIndex = dr.colPos;
+                            grdTrades.Columns[dr.colId].Width = dr.colWidth;
                         }
                         grdTrades.Columns[dr.colId].Visible = dr.colVisible;
                     }
@@ -393,7 +393,7 @@ namespace WindowsApplication.Forms.View
                     foreach (Profile.tblColumnProfileRow drr in colProfile.Rows)
                     {
 
-                        grdTrades.Columns[drr.colId].VisibleIndex = (int)drr.colPos;
+                        grdTrades.Columns[drr.colId].VisibleIndex = drr.colPos;
                         grdTrades.Columns[drr.colId].Visible = drr.colVisible;
                     }
                 }
