@@ -401,12 +401,12 @@ namespace WindowsApplication.Forms.View
             double tradePrice = 0;
             double orderPrice = 0;
 
-            bool isDesk = true;
+            bool showAllScrips = true;
 
             if (!isDock)
             {
                 chosenScripCode = clsMarketwatch.parentForm.getCurrentScripCode();
-                isDesk = true;
+                showAllScrips = true;
             }
             else
             {
@@ -415,7 +415,7 @@ namespace WindowsApplication.Forms.View
 
             foreach (DataRow dr in grdTrades.DataRows)
             {
-                if (!isDesk)
+                if (!showAllScrips)
                 {
                     if (dr.Cells["Scrip Code"].Value.ToString() == chosenScripCode)
                     {
