@@ -332,7 +332,7 @@ namespace WindowsApplication.Forms.View
             // DataRowCollection.Find needs a primary key. Without one it throws instead of
             // matching by colId.
             dtProfile.PrimaryKey = new DataColumn[] { dtProfile.colIdColumn };
-            int getpos = 1;
+            int pos = 1;
             if (dtProfile.Rows.Count >= 1)
             {
                 foreach (DataBoundColumn dc in grdTrades.Columns)
@@ -343,7 +343,7 @@ namespace WindowsApplication.Forms.View
                         cRow.colPos = dc.VisibleIndex;
                         cRow.colWidth = dc.Width;
                     }
-                    getpos++;
+                    pos++;
                 }
 
 

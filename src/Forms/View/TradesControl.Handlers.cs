@@ -359,7 +359,7 @@ namespace WindowsApplication.Forms.View
             // and width are written back, and visibility stays as it was read.
             dtCP.PrimaryKey = new DataColumn[] { dtCP.colIdColumn };
 
-            int row = 1;
+            int pos = 1;
             // A profile file with no rows is left as it is, and nothing is written.
             if (dtCP.Rows.Count >= 1)
             {                
@@ -370,7 +370,7 @@ namespace WindowsApplication.Forms.View
                         if (drCPM == null) continue;
                         drCPM.colPos = dc.VisibleIndex;
                         drCPM.colWidth = dc.Width;
-                        row++;
+                        pos++;
                     }
                 }
                 dtCP.WriteXml(clsConst.profilesFolder + "\\Profiles\\Trades.col");
