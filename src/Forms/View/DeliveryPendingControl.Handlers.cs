@@ -501,11 +501,11 @@ namespace WindowsApplication.Forms.View
             try
             {
                 string FilePath = null;
-                FolderBrowserDialog objOPdial = new FolderBrowserDialog();
-                objOPdial.ShowNewFolderButton = true;
-                if (objOPdial.ShowDialog() == DialogResult.OK)
+                FolderBrowserDialog folderDialog = new FolderBrowserDialog();
+                folderDialog.ShowNewFolderButton = true;
+                if (folderDialog.ShowDialog() == DialogResult.OK)
                 {
-                    FilePath = objOPdial.SelectedPath;
+                    FilePath = folderDialog.SelectedPath;
                 }
                 else return;
 
