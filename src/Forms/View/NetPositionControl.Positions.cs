@@ -330,7 +330,7 @@ namespace WindowsApplication.Forms.View
         }
 
         public void updateBuySellPrice(string scripCode, long buyQty, decimal buyPrice, long sellQty, decimal sellPrice,
-            DateTime lastUpdateTime, string exchange, long LTQ, decimal LTP2, decimal Volume, decimal High,
+            DateTime lastUpdateTime, string exchange, long LTQ, decimal LTP, decimal Volume, decimal High,
             decimal Low, decimal Open, decimal Close, decimal ATP, decimal Value, long TotalBuyQty, long TotalSellQty, decimal OpenInterest)
         {
             // A price tick is dropped, not queued, when the lock is held, for example while the
