@@ -379,27 +379,27 @@ namespace WindowsApplication.Forms.View
                                         }
                                         else if (drNetNew.Net_Qty > 0 & drNetNew.Sell_Qty != 0)
                                         {
-                                            decimal x = 0, y = 0;
+                                            decimal realisedGain = 0, openGain = 0;
                                             drNetNew.Market_Price = sellPrice;
-                                            // Both sides are open and net long. x is the gain
-                                            // already locked in on the matched quantity, and y is
+                                            // Both sides are open and net long. realisedGain is the gain
+                                            // already locked in on the matched quantity, and openGain is
                                             // the open remainder marked to market. Example: buy 10
                                             // at 100, sell 4 at 110, market 105, lot size 1, gives
-                                            // x = 40, y = 30 and a total of 70.
-                                            x = drNetNew.Sell_Qty * ((drNetNew.Sell_Avg - drNetNew.Buy_Avg) / priceQuotationLotSize);
-                                            y = (drNetNew.Buy_Qty - drNetNew.Sell_Qty) * ((drNetNew.Market_Price - drNetNew.Buy_Avg) / priceQuotationLotSize);
-                                            drNetNew._MTM_Gain_Loss = x + y;
+                                            // realisedGain = 40, openGain = 30 and a total of 70.
+                                            realisedGain = drNetNew.Sell_Qty * ((drNetNew.Sell_Avg - drNetNew.Buy_Avg) / priceQuotationLotSize);
+                                            openGain = (drNetNew.Buy_Qty - drNetNew.Sell_Qty) * ((drNetNew.Market_Price - drNetNew.Buy_Avg) / priceQuotationLotSize);
+                                            drNetNew._MTM_Gain_Loss = realisedGain + openGain;
                                         }
                                         else if (drNetNew.Net_Qty < 0 & drNetNew.Buy_Qty != 0)
                                         {
-                                            decimal x = 0, y = 0;
+                                            decimal realisedGain = 0, openGain = 0;
                                             drNetNew.Market_Price = buyPrice;
                                             // This mirrors the long case. The matched part is the
                                             // buy quantity, and the open short remainder is marked
                                             // against the buy price.
-                                            x = drNetNew.Buy_Qty * ((drNetNew.Sell_Avg - drNetNew.Buy_Avg) / priceQuotationLotSize);
-                                            y = (drNetNew.Sell_Qty - drNetNew.Buy_Qty) * ((drNetNew.Sell_Avg - drNetNew.Market_Price) / priceQuotationLotSize);
-                                            drNetNew._MTM_Gain_Loss = x + y;
+                                            realisedGain = drNetNew.Buy_Qty * ((drNetNew.Sell_Avg - drNetNew.Buy_Avg) / priceQuotationLotSize);
+                                            openGain = (drNetNew.Sell_Qty - drNetNew.Buy_Qty) * ((drNetNew.Sell_Avg - drNetNew.Market_Price) / priceQuotationLotSize);
+                                            drNetNew._MTM_Gain_Loss = realisedGain + openGain;
                                         }
                                         // The gain or loss is rounded to whole units to match the
                                         // grid's f0 format and the summed total.

@@ -298,21 +298,21 @@ namespace WindowsApplication.Forms.View
                         }
                         else if (row.Net_Qty > 0 & row.Sell_Qty != 0)
                         {
-                            decimal mtm_gain1 = 0;
-                            decimal mtm_gain2 = 0;
+                            decimal realisedGain = 0;
+                            decimal openGain = 0;
                             row.Market_Price = buyPrice;
-                            mtm_gain1 = row.Sell_Qty * (row.Sell_Avg - row.Buy_Avg);
-                            mtm_gain2 = (row.Buy_Qty - row.Sell_Qty) * (row.Market_Price - row.Buy_Avg);
-                            row._MTM_Gain_Loss = multiplier * (mtm_gain1 + mtm_gain2);
+                            realisedGain = row.Sell_Qty * (row.Sell_Avg - row.Buy_Avg);
+                            openGain = (row.Buy_Qty - row.Sell_Qty) * (row.Market_Price - row.Buy_Avg);
+                            row._MTM_Gain_Loss = multiplier * (realisedGain + openGain);
                         }
                         else if (row.Net_Qty < 0 & row.Buy_Qty != 0)
                         {
-                            decimal mtm_gain1 = 0;
-                            decimal mtm_gain2 = 0;
+                            decimal realisedGain = 0;
+                            decimal openGain = 0;
                             row.Market_Price = sellPrice;
-                            mtm_gain1 = row.Buy_Qty * (row.Sell_Avg - row.Buy_Avg);
-                            mtm_gain2 = (row.Sell_Qty - row.Buy_Qty) * (row.Sell_Avg - row.Market_Price);
-                            row._MTM_Gain_Loss = multiplier * (mtm_gain1 + mtm_gain2);
+                            realisedGain = row.Buy_Qty * (row.Sell_Avg - row.Buy_Avg);
+                            openGain = (row.Sell_Qty - row.Buy_Qty) * (row.Sell_Avg - row.Market_Price);
+                            row._MTM_Gain_Loss = multiplier * (realisedGain + openGain);
                         }
                         // MTM is rounded to a whole number, although the grid shows it with four
                         // decimals.
