@@ -175,36 +175,36 @@ namespace WindowsApplication.Forms.View
                                      ClientCode = dtTrade.Field<string>("trdClientCode", DataRowVersion.Current).ToUpper(),
                                      ScripCode = dtTrade.Field<string>("trdScripCode", DataRowVersion.Current),
                                  }
-                                     into dtBuyTrade
+                                     into dtSellTrade
                                      select new
                                      {
-                                         dtBuyTrade.Key.ClientCode,
-                                         dtBuyTrade.Key.ScripCode,
-                                         ScripName = dtBuyTrade.First().Field<string>("trdScripName"),
-                                         NetSellQty = dtBuyTrade.Sum(dtTrade => dtTrade.Field<long>("trdQuantity")), //TOTAL SELL QTY
-                                         AvgPrice = dtBuyTrade.Sum(dtTrade => dtTrade.Field<decimal>("trdPrice") * dtTrade.Field<long>("trdQuantity")) / dtBuyTrade.Sum(dtTrade => dtTrade.Field<long>("trdQuantity")) //AS IN ABOVE EXAMPLE
+                                         dtSellTrade.Key.ClientCode,
+                                         dtSellTrade.Key.ScripCode,
+                                         ScripName = dtSellTrade.First().Field<string>("trdScripName"),
+                                         NetSellQty = dtSellTrade.Sum(dtTrade => dtTrade.Field<long>("trdQuantity")), //TOTAL SELL QTY
+                                         AvgPrice = dtSellTrade.Sum(dtTrade => dtTrade.Field<decimal>("trdPrice") * dtTrade.Field<long>("trdQuantity")) / dtSellTrade.Sum(dtTrade => dtTrade.Field<long>("trdQuantity")) //AS IN ABOVE EXAMPLE
                                      };
                 #endregion
 
                 int j = 0;
-                foreach (var dtBuyTrade in sellGroups)
+                foreach (var dtSellTrade in sellGroups)
                 {
                     j++;
                     // Find relies on the table's primary key being (ClientCode, ScripCode). A
                     // client and scrip with sells but no buys gets a new row. Otherwise the
                     // existing buy row is completed.
-                    drNet = (DataSetNetPositionBullion.NetPositionRow)dtNet.Rows.Find(new[] { dtBuyTrade.ClientCode, dtBuyTrade.ScripCode });
+                    drNet = (DataSetNetPositionBullion.NetPositionRow)dtNet.Rows.Find(new[] { dtSellTrade.ClientCode, dtSellTrade.ScripCode });
                     if (drNet == null)
                     {
                         drNet = dtNet.NewNetPositionRow();
 
-                        drNet.ClientCode = dtBuyTrade.ClientCode;
-                        drNet.ScripCode = dtBuyTrade.ScripCode;
-                        drNet.ScripName = dtBuyTrade.ScripName;
-                        drNet.Sell_Qty = (int)dtBuyTrade.NetSellQty;
-                        drNet.Sell_Avg = Convert.ToDecimal(dtBuyTrade.AvgPrice.ToString("f2"));
+                        drNet.ClientCode = dtSellTrade.ClientCode;
+                        drNet.ScripCode = dtSellTrade.ScripCode;
+                        drNet.ScripName = dtSellTrade.ScripName;
+                        drNet.Sell_Qty = (int)dtSellTrade.NetSellQty;
+                        drNet.Sell_Avg = Convert.ToDecimal(dtSellTrade.AvgPrice.ToString("f2"));
                         decimal priceQuotationLotSize = clsMarketwatch.scripTemplates[drNet.ScripCode].smPriceQuotationLotSize;
-                        drNet.Sell_Val = Convert.ToDecimal(((dtBuyTrade.NetSellQty * (dtBuyTrade.AvgPrice / priceQuotationLotSize)).ToString("f0")));
+                        drNet.Sell_Val = Convert.ToDecimal(((dtSellTrade.NetSellQty * (dtSellTrade.AvgPrice / priceQuotationLotSize)).ToString("f0")));
                         // A sell-only position is shown as a negative net quantity.
                         drNet.Net_Qty = -1 * drNet.Sell_Qty;
 
@@ -228,11 +228,11 @@ namespace WindowsApplication.Forms.View
                     }
                     else
                     {
-                        drNet.Sell_Qty = (int)dtBuyTrade.NetSellQty;
-                        drNet.Sell_Avg = Convert.ToDecimal(dtBuyTrade.AvgPrice.ToString("f2"));
+                        drNet.Sell_Qty = (int)dtSellTrade.NetSellQty;
+                        drNet.Sell_Avg = Convert.ToDecimal(dtSellTrade.AvgPrice.ToString("f2"));
 
                         decimal priceQuotationLotSize = clsMarketwatch.scripTemplates[drNet.ScripCode].smPriceQuotationLotSize;
-                        drNet.Sell_Val = Convert.ToDecimal(((dtBuyTrade.NetSellQty * (dtBuyTrade.AvgPrice / priceQuotationLotSize)).ToString("f0"))); 
+                        drNet.Sell_Val = Convert.ToDecimal(((dtSellTrade.NetSellQty * (dtSellTrade.AvgPrice / priceQuotationLotSize)).ToString("f0"))); 
                         
                         // Net quantity is positive when long and negative when short. Net price
                         // takes the average of the side still open, and is 0 when flat.

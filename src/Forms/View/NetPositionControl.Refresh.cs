@@ -54,16 +54,16 @@ namespace WindowsApplication.Forms.View
                     drNetPosition._MTM_Gain_Loss = 0;
                     dtNetPosition.Rows.Add(drNetPosition);
                 }
-                var SellQuery = from dtBuyTrade in clsMarketwatch.dtTradeBook.AsEnumerable()
-                                where dtBuyTrade.Field<string>("BuyOrSell") == "S"
-                                group dtBuyTrade by new { ClientCode = dtBuyTrade.Field<string>("Client Code"), ScripCode = dtBuyTrade.Field<string>("Scrip Code") } into groupBuyTrade
+                var SellQuery = from dtSellTrade in clsMarketwatch.dtTradeBook.AsEnumerable()
+                                where dtSellTrade.Field<string>("BuyOrSell") == "S"
+                                group dtSellTrade by new { ClientCode = dtSellTrade.Field<string>("Client Code"), ScripCode = dtSellTrade.Field<string>("Scrip Code") } into groupSellTrade
                                 select new
                                 {
-                                    ClientCode = groupBuyTrade.Key.ClientCode,
-                                    ScripCode = groupBuyTrade.Key.ScripCode,
-                                    ScripName = groupBuyTrade.First().Field<string>("Scrip Name"),
-                                    NetSellQty = groupBuyTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity")),
-                                    AvgPrice = (groupBuyTrade.Sum(dtTrade => dtTrade.Field<double>("Price") * dtTrade.Field<int>("Quantity"))) / (groupBuyTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity")))
+                                    ClientCode = groupSellTrade.Key.ClientCode,
+                                    ScripCode = groupSellTrade.Key.ScripCode,
+                                    ScripName = groupSellTrade.First().Field<string>("Scrip Name"),
+                                    NetSellQty = groupSellTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity")),
+                                    AvgPrice = (groupSellTrade.Sum(dtTrade => dtTrade.Field<double>("Price") * dtTrade.Field<int>("Quantity"))) / (groupSellTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity")))
                                 };
 
                 foreach (var SellItem in SellQuery)

@@ -138,14 +138,14 @@ namespace WindowsApplication.Forms.View
                                 {
                                     ClientCode = dtTrade.Field<string>("Client Code", DataRowVersion.Current),
                                     ScripCode = dtTrade.Field<string>("Scrip Code", DataRowVersion.Current),
-                                } into dtBuyTrade
+                                } into dtSellTrade
                                 select new
                                 {
-                                    ClientCode = dtBuyTrade.Key.ClientCode,
-                                    ScripCode = dtBuyTrade.Key.ScripCode,
-                                    ScripName = dtBuyTrade.First().Field<string>("Scrip Name"),
-                                    NetSellQty = dtBuyTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity")),
-                                    AvgPrice = dtBuyTrade.Sum(dtTrade => dtTrade.Field<double>("Price") * dtTrade.Field<int>("Quantity")) / dtBuyTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity"))
+                                    ClientCode = dtSellTrade.Key.ClientCode,
+                                    ScripCode = dtSellTrade.Key.ScripCode,
+                                    ScripName = dtSellTrade.First().Field<string>("Scrip Name"),
+                                    NetSellQty = dtSellTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity")),
+                                    AvgPrice = dtSellTrade.Sum(dtTrade => dtTrade.Field<double>("Price") * dtTrade.Field<int>("Quantity")) / dtSellTrade.Sum(dtTrade => dtTrade.Field<int>("Quantity"))
                                 };
 
             int i = 0;

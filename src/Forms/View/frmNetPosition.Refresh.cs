@@ -62,12 +62,12 @@ namespace WindowsApplication.Forms.View
                 }
 
                 // The same grouping as the buy side, restricted to sell trades.
-                var _netSellPos = from dtBuyTrade in clsMarketwatch.dtTradeBook.AsEnumerable()
-                                 where dtBuyTrade.Field<string>("BuyOrSell", DataRowVersion.Current) == "S"
-                                 group dtBuyTrade by new
+                var _netSellPos = from dtSellTrade in clsMarketwatch.dtTradeBook.AsEnumerable()
+                                 where dtSellTrade.Field<string>("BuyOrSell", DataRowVersion.Current) == "S"
+                                 group dtSellTrade by new
                                  {
-                                     ClientCode = dtBuyTrade.Field<string>("Client Code", DataRowVersion.Current),
-                                     ScripCode = dtBuyTrade.Field<string>("Scrip Code", DataRowVersion.Current),
+                                     ClientCode = dtSellTrade.Field<string>("Client Code", DataRowVersion.Current),
+                                     ScripCode = dtSellTrade.Field<string>("Scrip Code", DataRowVersion.Current),
                                  } into gr
                                  select new
                                  {
