@@ -345,9 +345,9 @@ namespace WindowsApplication.Forms.View
                 grdTrades.Columns["trdPrice"].Title = "Price";
                 grdTrades.Columns["trdClientCode"].Title = "Client Code";
             }
-            catch (Exception obj)
+            catch (Exception ex)
             {
-                MessageBox.Show(obj.ToString());
+                MessageBox.Show(ex.ToString());
             }
         }
 

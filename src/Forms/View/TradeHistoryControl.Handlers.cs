@@ -238,11 +238,11 @@ namespace WindowsApplication.Forms.View
                 toolStripTextBoxSellATP.Text = "Sell ATP: " + Math.Round(sv / sq, 2).ToString("N2");
             }
 
-            catch (Exception xc)
+            catch (Exception ex)
             {
                 // A failed call or parse is only logged. The status boxes keep the totals from the
                 // previous fetch.
-                clsLogFile.toLogError(MethodBase.GetCurrentMethod(), xc);
+                clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex);
             }
 
         }
@@ -491,12 +491,12 @@ namespace WindowsApplication.Forms.View
                 Telerik.WinControls.RadMessageBox.Show(@"Trade File Exported to " + fileName);
             }
 
-            catch (Exception xc)
+            catch (Exception ex)
             {
                 // The full exception text, including the stack trace, is shown to the user as well
                 // as logged.
-                Telerik.WinControls.RadMessageBox.Show(xc.ToString());
-                clsLogFile.toLogError(MethodBase.GetCurrentMethod(), xc);
+                Telerik.WinControls.RadMessageBox.Show(ex.ToString());
+                clsLogFile.toLogError(MethodBase.GetCurrentMethod(), ex);
             }
         }
 

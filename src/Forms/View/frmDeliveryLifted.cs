@@ -252,9 +252,9 @@ namespace WindowsApplication.Forms.View
                 grdTrades.Columns["trdPrice"].Title = "Price";
                 grdTrades.Columns["trdClientCode"].Title = "Client Code";
             }
-            catch (Exception enn)
+            catch (Exception ex)
             {
-                MessageBox.Show(enn.ToString());
+                MessageBox.Show(ex.ToString());
             }
         }
 
