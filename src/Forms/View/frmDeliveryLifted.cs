@@ -426,9 +426,9 @@ namespace WindowsApplication.Forms.View
         {
             try
             {
-                WindowsApplication.Dataset.Profile Profile = new WindowsApplication.Dataset.Profile();
-                WindowsApplication.Dataset.Profile.tblColumnProfileDataTable colProfile = Profile.tblColumnProfile;
-                Profile.ReadXml(clsConst.profilesFolder + "\\Profiles\\TradesDeliveryLifted.col");
+                WindowsApplication.Dataset.Profile savedProfile = new WindowsApplication.Dataset.Profile();
+                WindowsApplication.Dataset.Profile.tblColumnProfileDataTable colProfile = savedProfile.tblColumnProfile;
+                savedProfile.ReadXml(clsConst.profilesFolder + "\\Profiles\\TradesDeliveryLifted.col");
                 Profile.tblColumnProfileRow dr;
                 // The key on colId lets Rows.Find look up each column by field name; a grid column
                 // absent from the file gives a null row and is skipped.
@@ -446,7 +446,7 @@ namespace WindowsApplication.Forms.View
                         dr.colWidth = col.Width;
                         i++;
                     }
-                    Profile.WriteXml(clsConst.profilesFolder + "\\Profiles\\TradesDeliveryLifted.col");
+                    savedProfile.WriteXml(clsConst.profilesFolder + "\\Profiles\\TradesDeliveryLifted.col");
                 }
             }
             catch
