@@ -39,7 +39,7 @@ namespace WindowsApplication
         /// Applies the saved column layout from MarketWatch.col: position, width and visibility,
         /// looked up by colId. An empty file leaves the grid as it is.
         /// </summary>
-        public void Function()
+        public void applyColumnProfile()
         {
             try
             {

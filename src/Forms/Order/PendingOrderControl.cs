@@ -474,7 +474,7 @@ namespace WindowsApplication.Forms.Order
         /// Reapplies position and visibility only, not width, because callers fit widths
         /// afterwards.
         /// </summary>
-        private void Function()
+        private void applyColumnProfile()
         {
             try
             {
@@ -516,7 +516,7 @@ namespace WindowsApplication.Forms.Order
             // ShowDialog blocks, so the profile is reread only after the column dialog has closed.
             frm.ShowDialog();
             frm.Focus();
-            Function();
+            applyColumnProfile();
             sizeToFitToolStripMenuItem_Click(sender, e);
         }
 

@@ -422,7 +422,7 @@ namespace WindowsApplication.Forms.Order
         /// Reapplies position and visibility from the profile file, but not width. The caller fits
         /// the widths again afterwards.
         /// </summary>
-        private void Function()
+        private void applyColumnProfile()
         {
             try {
             Dataset.Profile.tblColumnProfileDataTable dtColumnProfileData = this.profile.tblColumnProfile;
@@ -467,7 +467,7 @@ namespace WindowsApplication.Forms.Order
             frmOrderBookCol.Focus();
             // The profile is read again after the modal dialog closes, so any changes saved there
             // take effect here.
-            Function();
+            applyColumnProfile();
             sizeToFitToolStripMenuItem_Click(sender, e);
         }
 
