@@ -105,9 +105,9 @@ namespace WindowsApplication
                         bool blnIsAllowTrade = false;
                         string strUnit = "";
                         decimal decLotSize = Convert.ToDecimal(1);
-                        string scN = "";
-                        decimal scTS = Convert.ToDecimal(1);
-                        decimal scPP = Convert.ToDecimal(1);
+                        string priceQuotationUnit = "";
+                        decimal multiplier = Convert.ToDecimal(1);
+                        decimal priceQuotationLotSize = Convert.ToDecimal(1);
                         string contractSpecification = "";
 
                         try
@@ -121,9 +121,9 @@ namespace WindowsApplication
                                 blnIsAllowTrade = drScrip.isAllowTrade;
                                 strUnit = drScrip.smUnit;
                                 decLotSize = drScrip.smLotSize;
-                                scPP = drScrip.smPriceQuotationLotSize;
-                                scN = drScrip.smPriceQuotationUnit;
-                                scTS = drScrip.smMultiplier;
+                                priceQuotationLotSize = drScrip.smPriceQuotationLotSize;
+                                priceQuotationUnit = drScrip.smPriceQuotationUnit;
+                                multiplier = drScrip.smMultiplier;
                                 contractSpecification = drScrip.ContractSpecification;
                                 
                             }
@@ -135,7 +135,7 @@ namespace WindowsApplication
                                 // loop goes on.
                                 clsMarketwatch.callAddNewScrip(strScripCode, strScripDesc,
                                     drScrip.smExchange, blnIsAllowTrade, strUnit,
-                                    decLotSize, scPP, scN, scTS,contractSpecification);
+                                    decLotSize, priceQuotationLotSize, priceQuotationUnit, multiplier,contractSpecification);
                             }
                         }
                         catch (Exception ex)
@@ -185,9 +185,9 @@ namespace WindowsApplication
                             bool blnIsAllowTrade = false;
                             string strUnit = "";
                             decimal decLotSize = Convert.ToDecimal(1);
-                            string scN = "";
-                            decimal scTS = Convert.ToDecimal(1);
-                            decimal scPP = Convert.ToDecimal(1);
+                            string priceQuotationUnit = "";
+                            decimal multiplier = Convert.ToDecimal(1);
+                            decimal priceQuotationLotSize = Convert.ToDecimal(1);
                             // Contract specification stays empty for every row here, because the
                             // scrip master row is never read for it, unlike the server load.
                             string contractSpecification = "";
@@ -201,9 +201,9 @@ namespace WindowsApplication
                                     blnIsAllowTrade = dr.smIsAllowTrade;
                                     strUnit = dr.smUnit;
                                     decLotSize = dr.smLotSize;
-                                    scPP = dr.smPriceQuotationLotSize;
-                                    scN = dr.smPriceQuotationUnit;
-                                    scTS = dr.smMultiplier;
+                                    priceQuotationLotSize = dr.smPriceQuotationLotSize;
+                                    priceQuotationUnit = dr.smPriceQuotationUnit;
+                                    multiplier = dr.smMultiplier;
                                 }
 
                                 if (clsMarketwatch.callAddNewScrip != null)
@@ -212,7 +212,7 @@ namespace WindowsApplication
                                     // not from the scrip row.
                                     clsMarketwatch.callAddNewScrip(strScripCode, strScripDesc, ec.excExchangeCode,
                                         blnIsAllowTrade,
-                                        strUnit, decLotSize, scPP, scN, scTS,contractSpecification);
+                                        strUnit, decLotSize, priceQuotationLotSize, priceQuotationUnit, multiplier,contractSpecification);
                                 }
                             }
                             catch (Exception ex)
