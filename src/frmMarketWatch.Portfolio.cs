@@ -104,10 +104,10 @@ namespace WindowsApplication
                         string strScripDesc = "";
                         bool blnIsAllowTrade = false;
                         string strUnit = "";
-                        decimal decLotSize = Convert.ToDecimal(1);
+                        decimal decLotSize = 1m;
                         string priceQuotationUnit = "";
-                        decimal multiplier = Convert.ToDecimal(1);
-                        decimal priceQuotationLotSize = Convert.ToDecimal(1);
+                        decimal multiplier = 1m;
+                        decimal priceQuotationLotSize = 1m;
                         string contractSpecification = "";
 
                         try
@@ -184,10 +184,10 @@ namespace WindowsApplication
                             string strScripDesc = "";
                             bool blnIsAllowTrade = false;
                             string strUnit = "";
-                            decimal decLotSize = Convert.ToDecimal(1);
+                            decimal decLotSize = 1m;
                             string priceQuotationUnit = "";
-                            decimal multiplier = Convert.ToDecimal(1);
-                            decimal priceQuotationLotSize = Convert.ToDecimal(1);
+                            decimal multiplier = 1m;
+                            decimal priceQuotationLotSize = 1m;
                             // Contract specification stays empty for every row here, because the
                             // scrip master row is never read for it, unlike the server load.
                             string contractSpecification = "";
