@@ -585,8 +585,7 @@ namespace WindowsApplication.Forms.Charting
                             }
                         }
 
-                        object result = scripCodes;
-                        return result;
+                        return scripCodes;
                     }
                     else
                         return null;
