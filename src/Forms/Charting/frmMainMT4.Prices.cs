@@ -603,10 +603,10 @@ namespace WindowsApplication.Forms.Charting
         {
             try
             {
-                DataSetUserMarketwatch.UserMarketwatchDataTable ud = clsMarketwatch.vots.getMarketwatch(clsMarketwatch.currUsername);
-                foreach (DataSetUserMarketwatch.UserMarketwatchRow ds in ud.Rows)
+                DataSetUserMarketwatch.UserMarketwatchDataTable savedWatchList = clsMarketwatch.vots.getMarketwatch(clsMarketwatch.currUsername);
+                foreach (DataSetUserMarketwatch.UserMarketwatchRow savedRow in savedWatchList.Rows)
                 {
-                    string scripKey = ds.ScripCode;
+                    string scripKey = savedRow.ScripCode;
                     // Codes with no template are skipped, so saved entries for scrips the client
                     // does not know are not shown.
                     if (clsMarketwatch.scripTemplates.ContainsKey(scripKey))
