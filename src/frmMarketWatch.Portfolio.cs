@@ -40,7 +40,7 @@ namespace WindowsApplication
                     DataRow selectedRow = (DataRow)this.grdMarketWatch.SelectedRows[0];
                     // Only the first selected row's scrip code is tested; an empty code there
                     // returns null even when other selected rows carry data.
-                    if (((CellRow)(selectedRow)).Cells["Scrip Code"].Value.ToString() != "")
+                    if (selectedRow.Cells["Scrip Code"].Value.ToString() != "")
                     {
                         object retData;
                         string strRow = string.Empty;
