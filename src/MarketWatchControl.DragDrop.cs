@@ -89,13 +89,13 @@ namespace WindowsApplication
                     // after it closes.
                     clsMarketwatch.marketWatchBuySellList.Remove(currBuySellDelegate);
 
-                    if (myForm != null)
+                    if (easyOrderEntry != null)
                     {
-                        myForm.Close();
-                        myForm = null;
+                        easyOrderEntry.Close();
+                        easyOrderEntry = null;
                     }
                     else
-                        myForm = null;
+                        easyOrderEntry = null;
 
                 }
                 catch (Exception ex)

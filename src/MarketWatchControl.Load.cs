@@ -25,7 +25,7 @@ namespace WindowsApplication
         private bool isLiveRateStarted = false;
         private bool isShowAllCalled = false;
 
-        public Forms.Order.frmEasyOrderEntry myForm = null;
+        public Forms.Order.frmEasyOrderEntry easyOrderEntry = null;
 
         private Point m_mouseLocation = Point.Empty;
 

@@ -42,16 +42,16 @@ namespace WindowsApplication
         {
             try
             {
-                if (myForm != null)
+                if (easyOrderEntry != null)
                 {                 
-                        myForm.BringToFront();
+                        easyOrderEntry.BringToFront();
                 }
                 
                 else
                 {
-                    myForm = new WindowsApplication.Forms.Order.frmEasyOrderEntry(currScripCode, currScripName, currExchange, currBuyPrice, currSellPrice, this.Handle);
-                    myForm.FormClosed += new FormClosedEventHandler(myForm_FormClosed);
-                    myForm.Show();
+                    easyOrderEntry = new WindowsApplication.Forms.Order.frmEasyOrderEntry(currScripCode, currScripName, currExchange, currBuyPrice, currSellPrice, this.Handle);
+                    easyOrderEntry.FormClosed += new FormClosedEventHandler(easyOrderEntry_FormClosed);
+                    easyOrderEntry.Show();
                     
                 }
 
@@ -63,9 +63,9 @@ namespace WindowsApplication
             
         }
 
-        void myForm_FormClosed(object sender, FormClosedEventArgs e)
+        void easyOrderEntry_FormClosed(object sender, FormClosedEventArgs e)
         {
-            myForm = null;
+            easyOrderEntry = null;
         }
 
         private void placeToolStripMenuItem_Click(object sender, EventArgs e)

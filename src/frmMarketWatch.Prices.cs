@@ -491,7 +491,7 @@ namespace WindowsApplication
         /// <summary>
         /// Unregisters this form's price delegate and clears the open flag, so the feed stops
         /// pushing updates to a closing grid. The finally block drops the delegate even if removing
-        /// it or closing myForm fails.
+        /// it or closing easyOrderEntry fails.
         /// </summary>
         private void frmMarketWatch_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -501,14 +501,14 @@ namespace WindowsApplication
                 clsMarketwatch.marketWatchBuySellList.Remove(currBuySellDelegate);
                 try
                 {
-                    if (myForm != null)
+                    if (easyOrderEntry != null)
                     {
-                        myForm.Close();
-                        myForm = null;
+                        easyOrderEntry.Close();
+                        easyOrderEntry = null;
                     }
                     else
                     {
-                        myForm = null;
+                        easyOrderEntry = null;
                     }
                 }
                 catch (Exception ex)

@@ -30,7 +30,7 @@ namespace WindowsApplication
         private String lastSearchString;
         private ToolStripMenuItem gridToolStripMenuItem;
 
-        public Forms.Order.frmEasyOrderEntry myForm = null;
+        public Forms.Order.frmEasyOrderEntry easyOrderEntry = null;
 
         private BindingSource marketWatchBindingSource;
         private Point m_mouseLocation = Point.Empty;
@@ -653,21 +653,21 @@ namespace WindowsApplication
             {
                 // Only one order-entry form exists at a time. If one is open it is brought forward
                 // unchanged, and the scrip passed here is not applied to it.
-                if (myForm != null)
+                if (easyOrderEntry != null)
                 {
-                    myForm.BringToFront();
+                    easyOrderEntry.BringToFront();
                 }
                 else
                 {
-                    myForm = new Forms.Order.frmEasyOrderEntry(currScripCode,
+                    easyOrderEntry = new Forms.Order.frmEasyOrderEntry(currScripCode,
                                                                currScripName,
                                                                currExchange,
                                                                currBuyPrice,
                                                                currSellPrice,
                                                                Handle
                         );
-                    myForm.FormClosed += myForm_FormClosed;
-                    myForm.Show();
+                    easyOrderEntry.FormClosed += easyOrderEntry_FormClosed;
+                    easyOrderEntry.Show();
                 }
             }
             catch (Exception ex)
@@ -676,10 +676,10 @@ namespace WindowsApplication
             }
         }
 
-        private void myForm_FormClosed(object sender, FormClosedEventArgs e)
+        private void easyOrderEntry_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Cleared on close so the next double-click builds a new order form.
-            myForm = null;
+            easyOrderEntry = null;
         }
 
         private void grdMarketWatch_DoubleClick(object sender, EventArgs e)

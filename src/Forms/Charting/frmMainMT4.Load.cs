@@ -593,20 +593,20 @@ namespace WindowsApplication.Forms.Charting
                     bool allowTrade = bool.Parse(selectedRow.Cells["Allow Trade"].Value.ToString());
                     if (allowTrade)
                     {
-                        if (myForm != null)
+                        if (easyOrderEntry != null)
                         {
-                            myForm.BringToFront();
+                            easyOrderEntry.BringToFront();
                         }
                         else
                         {
-                            myForm = new WindowsApplication.Forms.Order.frmEasyOrderEntry(scripCode,
+                            easyOrderEntry = new WindowsApplication.Forms.Order.frmEasyOrderEntry(scripCode,
                                 selectedRow.Cells["Scrip Name"].GetDisplayText(),
                                 selectedRow.Cells["Exchange"].GetDisplayText().ToUpper(),
                                 decimal.Parse(selectedRow.Cells["Buy Price"].Value.ToString()),
                                 decimal.Parse(selectedRow.Cells["Sell Price"].Value.ToString()),
                                 this.Handle);
-                            myForm.FormClosed += new FormClosedEventHandler(myForm_FormClosed);
-                            myForm.Show();
+                            easyOrderEntry.FormClosed += new FormClosedEventHandler(easyOrderEntry_FormClosed);
+                            easyOrderEntry.Show();
                         }
                     }
                     else
@@ -621,9 +621,9 @@ namespace WindowsApplication.Forms.Charting
             }
         }
 
-        private void myForm_FormClosed(object sender, FormClosedEventArgs e)
+        private void easyOrderEntry_FormClosed(object sender, FormClosedEventArgs e)
         {
-            myForm = null;
+            easyOrderEntry = null;
         }
 
         private void columnProfileToolStripMenuItem_Click(object sender, EventArgs e)

@@ -152,7 +152,7 @@ namespace WindowsApplication.Forms.Charting
             /// first key press measures from when the form was created.
             /// </summary>
             DateTime lastKeyStrokeTime = DateTime.Now;
-            public WindowsApplication.Forms.Order.frmEasyOrderEntry myForm = null;
+            public WindowsApplication.Forms.Order.frmEasyOrderEntry easyOrderEntry = null;
             bool isliveRateStarted = false;
 
             /// <summary>

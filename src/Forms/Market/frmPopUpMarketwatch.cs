@@ -22,7 +22,7 @@ namespace WindowsApplication.Forms.Market
     {
         private bool isFirstTimeBroadcast = true;
         private MarketWatch marketWatchLocal;
-        public frmEasyOrderEntry myForm = null;
+        public frmEasyOrderEntry easyOrderEntry = null;
 
         private clsMarketwatch.updateBuySellPriceDelegate currBuySellDelegate;
 
@@ -286,21 +286,21 @@ namespace WindowsApplication.Forms.Market
 
         /// <summary>
         /// Only one order entry window is open at a time. A second request just brings the existing
-        /// one to the front, even for a different scrip, until FormClosed clears myForm.
+        /// one to the front, even for a different scrip, until FormClosed clears easyOrderEntry.
         /// </summary>
         private void ShowForm(String currScripCode, String currScripName, string currExchange, decimal currBuyPrice, decimal currSellPrice)
         {
             try
             {
-                if (myForm != null)
+                if (easyOrderEntry != null)
                 {
-                    myForm.BringToFront();
+                    easyOrderEntry.BringToFront();
                 }
                 else
                 {
-                    myForm = new frmEasyOrderEntry(currScripCode, currScripName, currExchange, currBuyPrice, currSellPrice, this.Handle);
-                    myForm.FormClosed += new FormClosedEventHandler(myForm_FormClosed);
-                    myForm.Show();
+                    easyOrderEntry = new frmEasyOrderEntry(currScripCode, currScripName, currExchange, currBuyPrice, currSellPrice, this.Handle);
+                    easyOrderEntry.FormClosed += new FormClosedEventHandler(easyOrderEntry_FormClosed);
+                    easyOrderEntry.Show();
                 }
             }
             catch (Exception err)
@@ -309,10 +309,10 @@ namespace WindowsApplication.Forms.Market
             }
         }
 
-        private void myForm_FormClosed(object sender, FormClosedEventArgs e)
+        private void easyOrderEntry_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the reference lets the next double-click create a new order window.
-            myForm = null;
+            easyOrderEntry = null;
         }
 
         public void installScrips()
