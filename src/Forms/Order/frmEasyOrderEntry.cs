@@ -150,14 +150,14 @@ namespace WindowsApplication.Forms.Order
         {
             try
             {
-                int tmpVal = 0;
+                int quantity = 0;
                 if (txtQty.Text == "" || txtQty.Text.Trim() == "0")
                 {
                     txtQty.Focus();
                     RadMessageBox.Show(txtQty.Text == "" ? "Please Enter Quantity" : "Please Enter Qty");
                     return;
                 }
-                else if (!int.TryParse(txtQty.Text, out tmpVal) || !(tmpVal > 0))
+                else if (!int.TryParse(txtQty.Text, out quantity) || !(quantity > 0))
                 {
                     txtQty.Focus();
                     RadMessageBox.Show("Please Enter Proper Quantity");
@@ -174,8 +174,8 @@ namespace WindowsApplication.Forms.Order
                 {
                     try
                     {
-                        clsMarketwatch.vots.placeOrder(exchange, "REG", scripCode, scripName, tmpVal, tmpVal, price, clsMarketwatch.currUsername, "EOSESS", buyOrSell, price);
-                        clsLogFile.toLog(5, "placeOrder(" + exchange + "," + scripCode + "," + scripName + "," + tmpVal + "," + tmpVal + "," + price + "," + clsMarketwatch.currUsername + ", " + buyOrSell + " ," + price);
+                        clsMarketwatch.vots.placeOrder(exchange, "REG", scripCode, scripName, quantity, quantity, price, clsMarketwatch.currUsername, "EOSESS", buyOrSell, price);
+                        clsLogFile.toLog(5, "placeOrder(" + exchange + "," + scripCode + "," + scripName + "," + quantity + "," + quantity + "," + price + "," + clsMarketwatch.currUsername + ", " + buyOrSell + " ," + price);
                         clsMarketwatch.alerts.setLog("Order Submitted", buyOrSell == "B" ? clsConst.statusColors.buy : clsConst.statusColors.sell, false);
                         lblMessage.Text = "Order Submitted";
                     }
