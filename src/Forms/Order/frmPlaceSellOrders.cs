@@ -363,18 +363,18 @@ namespace WindowsApplication.Forms.Order
             {
                 if (e.KeyCode == Keys.F1)
                 {
-                    frmPlaceBuyOrders fmbuyorder = new frmPlaceBuyOrders();
-                    fmbuyorder.Owner = this.Owner;
-                    fmbuyorder.Show();
-                    fmbuyorder.setFocusOnQty();
+                    frmPlaceBuyOrders buyOrderForm = new frmPlaceBuyOrders();
+                    buyOrderForm.Owner = this.Owner;
+                    buyOrderForm.Show();
+                    buyOrderForm.setFocusOnQty();
                     this.Close();
                 }
                 else if (e.KeyCode == Keys.Add)
                 {
-                    frmPlaceBuyOrders fmbuyorder = new frmPlaceBuyOrders();
-                    fmbuyorder.Owner = this.Owner;
-                    fmbuyorder.Show();
-                    fmbuyorder.setFocusOnQty();
+                    frmPlaceBuyOrders buyOrderForm = new frmPlaceBuyOrders();
+                    buyOrderForm.Owner = this.Owner;
+                    buyOrderForm.Show();
+                    buyOrderForm.setFocusOnQty();
                     this.Close();
                 }
             }
