@@ -204,8 +204,8 @@ namespace WindowsApplication
                     }
                     else
                     {
-                        int idx2 = rowList.IndexOf(grdMarketWatch.CurrentRow);
-                        SelectDataRow(grdMarketWatch.DataRows[idx2]);                    
+                        int currentIndex = rowList.IndexOf(grdMarketWatch.CurrentRow);
+                        SelectDataRow(grdMarketWatch.DataRows[currentIndex]);                    
                     }
                 }
             }
