@@ -247,9 +247,9 @@ namespace WindowsApplication.Forms.Market
                 {
                     string currScripName = dr.Scrip_Name;
                     string currExchange = dr.Exchange;
-                    // Allow_Trade and the prices are read back through their text form, so any
-                    // value that does not parse as a boolean or decimal throws here.
-                    Boolean currISAllowTrade = Boolean.Parse(dr.Allow_Trade.ToString());
+                    // The prices are read back through their text form, so any value that does not
+                    // parse as a decimal throws here.
+                    Boolean currISAllowTrade = dr.Allow_Trade;
 
                     decimal currBuyPrice = decimal.Parse(dr.Buy_Price.ToString());
 
