@@ -87,8 +87,7 @@ namespace WindowsApplication.Forms.View
                 // positions that have since been delivered disappear.
                 dtNet = new DataSetNetPositionBullion.NetPositionDataTable();   
 
-                var vots = Classes.clsMarketwatch.vots;
-                VOTSServer.TradesDataset.tblTradesDataTable dtDelPen = vots.getDeliveryPending(Classes.clsMarketwatch.currUsername);
+                VOTSServer.TradesDataset.tblTradesDataTable dtDelPen = Classes.clsMarketwatch.vots.getDeliveryPending(Classes.clsMarketwatch.currUsername);
 
                 #region BUY DELIVERY PENDING
 
