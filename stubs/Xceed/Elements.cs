@@ -380,29 +380,18 @@ namespace Xceed.Grid
     /// <summary>Commits the values written since BeginEdit (and a row made by AddNew) to the source.</summary>
     public void EndEdit()
     {
-      if( m_editLevel > 0 )
-        m_editLevel--;
-      if( m_editLevel == 0 )
-      {
-        System.Data.DataRowView newView = m_newView;
-        System.Data.DataRow source = m_source;
-        if( newView != null )
-        {
-          m_newView = null;
-          lock( source.Table )
-            newView.EndEdit();
-        }
-        else if( source != null && source.RowState != System.Data.DataRowState.Detached && source.RowState != System.Data.DataRowState.Deleted )
-        {
-          lock( source.Table )
-            source.EndEdit();
-        }
-      }
+      LeaveEdit( true );
       OnEditEnded();
     }
 
     /// <summary>Drops the values written since BeginEdit (and a row made by AddNew).</summary>
     public void CancelEdit()
+    {
+      LeaveEdit( false );
+      Changed( false );
+    }
+
+    private void LeaveEdit( bool commit )
     {
       if( m_editLevel > 0 )
         m_editLevel--;
@@ -414,15 +403,24 @@ namespace Xceed.Grid
         {
           m_newView = null;
           lock( source.Table )
-            newView.CancelEdit();
+          {
+            if( commit )
+              newView.EndEdit();
+            else
+              newView.CancelEdit();
+          }
         }
         else if( source != null && source.RowState != System.Data.DataRowState.Detached && source.RowState != System.Data.DataRowState.Deleted )
         {
           lock( source.Table )
-            source.CancelEdit();
+          {
+            if( commit )
+              source.EndEdit();
+            else
+              source.CancelEdit();
+          }
         }
       }
-      Changed( false );
     }
 
     private void OnEditEnded()
