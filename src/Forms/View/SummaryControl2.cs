@@ -178,12 +178,6 @@ namespace WindowsApplication.Forms.View
                             disposeControls(LogWindow.Controls);
                             disposeControls(deliveryPendingWindow.Controls);
                             disposeControls(mailBoxWindow.Controls);
-                            pendingOrdersWindow.Controls.Clear();
-                            netPositionWindow.Controls.Clear();
-                            deliveryLiftedWindow.Controls.Clear();
-                            LogWindow.Controls.Clear();
-                            deliveryPendingWindow.Controls.Clear();
-                            mailBoxWindow.Controls.Clear();
 
                             pendingOrdersWindow.Controls.Add(pendingOrderControl);
                             netPositionWindow.Controls.Add(netPositionControl);
