@@ -18,7 +18,7 @@ namespace WindowsApplication.Forms
         private void frmLogon_Load(object sender, EventArgs e)
         {
             txtLoginId.Text = Settings.Default.LoginId;
-            txtPassword.Text = Settings.Default.Password;
+            txtPassword.Text = frmServerSettings.unprotectPassword(Settings.Default.Password);
         }
 
         /// <summary>

@@ -1,4 +1,6 @@
 using System;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -12,6 +14,24 @@ namespace WindowsApplication.Forms
             InitializeComponent();
         }
 
+        // The saved password is kept protected for the current Windows user (DPAPI), as Base64.
+        public static string protectPassword(string password)
+        {
+            return password == "" ? "" : Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser));
+        }
+
+        // A saved value that cannot be unprotected (one saved in plain text by an older version) gives no password.
+        public static string unprotectPassword(string saved)
+        {
+            try
+            {
+                return saved == "" ? "" : Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception)
+            {
+                return "";
+            }
+        }
 
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -44,7 +64,7 @@ namespace WindowsApplication.Forms
             WindowsApplication.Properties.Settings.Default.LiveServerPort = liveServerPort;
             WindowsApplication.Properties.Settings.Default.LiveServer2IP = txtLiveServer2.Text;
             WindowsApplication.Properties.Settings.Default.LiveServer2Port = txtLiveServer2Port.Text;
-            WindowsApplication.Properties.Settings.Default.Password = txtPassword.Text;
+            WindowsApplication.Properties.Settings.Default.Password = protectPassword(txtPassword.Text);
             WindowsApplication.Properties.Settings.Default.doPingDelay = pingDelay;
             WindowsApplication.Properties.Settings.Default.LoginId = txtUsername.Text;
             WindowsApplication.Properties.Settings.Default.AutoLogin = chkAutoLogin.Checked;
@@ -91,7 +111,7 @@ namespace WindowsApplication.Forms
             txtLiveServer1Port.Text = WindowsApplication.Properties.Settings.Default.LiveServerPort.ToString();
             txtLiveServer2.Text = WindowsApplication.Properties.Settings.Default.LiveServer2IP;
             txtLiveServer2Port.Text = WindowsApplication.Properties.Settings.Default.LiveServer2Port;
-            txtPassword.Text = WindowsApplication.Properties.Settings.Default.Password;
+            txtPassword.Text = unprotectPassword(WindowsApplication.Properties.Settings.Default.Password);
             txtPingInterval.Text = WindowsApplication.Properties.Settings.Default.doPingDelay.ToString();
             txtUsername.Text = WindowsApplication.Properties.Settings.Default.LoginId;
             chkAutoLogin.Checked= WindowsApplication.Properties.Settings.Default.AutoLogin;

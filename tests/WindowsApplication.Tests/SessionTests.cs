@@ -114,7 +114,12 @@ namespace WindowsApplication.Tests
             Settings.Default.Reload();
             Assert.True(Settings.Default.AutoLogin);
             Assert.Equal("demo1", Settings.Default.LoginId);
-            Assert.Equal("demo123", Settings.Default.Password);
+            // The password is kept protected, not as typed, and the Server Settings read it back.
+            Assert.DoesNotContain("demo123", Settings.Default.Password);
+            frmServerSettings reopened = new frmServerSettings();
+            reopened.Show();
+            Assert.Equal("demo123", Box(reopened, "txtPassword").Text);
+            reopened.Close();
             Assert.Equal(ServersFixture.OrderPort, Settings.Default.DemoServerPort);
 
             clsMarketwatch.currUsername = "";
