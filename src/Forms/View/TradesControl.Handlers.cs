@@ -148,9 +148,9 @@ namespace WindowsApplication.Forms.View
                             clsMarketwatch.doAllScripTrades = true;
                         }
 
-                        // Both flags are left true after every refresh. frmTrades_FormClosing sets
-                        // the shared flag back to false.
-                        doAllScrips = true;
+                        // The shared flag is left true after every refresh, while doAllScrips keeps
+                        // the choice read above, so the per-scrip branch below runs for a
+                        // single-scrip panel.
                         clsMarketwatch.doAllScripTrades = true;
 
                         Dataset.Profile.tblColumnProfileDataTable dtCP = profile.tblColumnProfile;
