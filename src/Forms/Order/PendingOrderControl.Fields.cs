@@ -14,7 +14,7 @@ namespace WindowsApplication.Forms.Order
 {
     public partial class PendingOrderControl : UserControl
     {
-        bool doAllScrips = false;
+        bool doAllScrips = true;
         WindowsApplication.Classes.clsMarketwatch.updateOrderConfirmationDelegate objOrderRefresh;
 
         private System.Windows.Forms.Panel pnlOrderBookFilter;

@@ -48,7 +48,7 @@ namespace WindowsApplication.Forms.Order
                     if (!isDock)
                     {
                         wScripCode = clsMarketwatch.parentForm.getCurrentScripCode();
-                        doAllScrips = clsMarketwatch.doAllScripOrders;
+                        doAllScrips = doAllScrips && clsMarketwatch.doAllScripOrders;
                         chkAllSec.Checked = doAllScrips;
                     }
                     else
@@ -57,8 +57,9 @@ namespace WindowsApplication.Forms.Order
                         doAllScrips = true;
                         chkAllSec.Checked = doAllScrips;
                     }
-                    // The flag is read above and then forced to true, so later refreshes here
-                    // cover all scrips until closing this panel sets it back to false.
+                    // The shared flag is forced to true for windows opened later. doAllScrips
+                    // keeps the scope read at the first refresh, so a single-scrip panel stays
+                    // single-scrip.
                     if (!clsMarketwatch.doAllScripOrders)
                     {
                         clsMarketwatch.doAllScripOrders = true;

@@ -134,7 +134,7 @@ namespace WindowsApplication.Forms.View
                         if (!isDock)
                         {
                             scrip = clsMarketwatch.parentForm.getCurrentScripCode();
-                            doAllScrips = clsMarketwatch.doAllScripTrades;
+                            doAllScrips = doAllScrips && clsMarketwatch.doAllScripTrades;
                             chkAllSec.Checked = doAllScrips;
                         }
                         else
@@ -148,9 +148,9 @@ namespace WindowsApplication.Forms.View
                             clsMarketwatch.doAllScripTrades = true;
                         }
 
-                        // The shared flag is left true after every refresh, while doAllScrips keeps
-                        // the choice read above, so the per-scrip branch below runs for a
-                        // single-scrip panel.
+                        // The shared flag is left true after every refresh, for windows opened
+                        // later. doAllScrips keeps the scope read at the first refresh, so a
+                        // single-scrip panel stays single-scrip.
                         clsMarketwatch.doAllScripTrades = true;
 
                         Dataset.Profile.tblColumnProfileDataTable dtCP = profile.tblColumnProfile;
