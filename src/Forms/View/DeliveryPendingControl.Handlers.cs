@@ -89,6 +89,7 @@ namespace WindowsApplication.Forms.View
                         // Subscribe before DataSource is assigned, because rows are created while
                         // the binding fills the grid and each one must pass through
                         // grdTrades_AddingDataRow.
+                        grdTrades.AddingDataRow -= new AddingDataRowEventHandler(grdTrades_AddingDataRow);
                         grdTrades.AddingDataRow += new AddingDataRowEventHandler(grdTrades_AddingDataRow);
 
                         dataSet1BindingSource.DataSource = dtTemp;
