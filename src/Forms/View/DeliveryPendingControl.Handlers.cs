@@ -173,24 +173,30 @@ namespace WindowsApplication.Forms.View
                         #region Change Column Profile
 
                         grdTrades.BeginInit();
-                        Profile.tblColumnProfileDataTable dtProfile = profile.tblColumnProfile;
-                        dtProfile.Rows.Clear();
-                        dtProfile.ReadXml(clsConst.profilesFolder + "\\Profiles\\TradesDeliveryPending.col");
-
-                        // With an empty profile, the fitted widths and the default column order
-                        // remain.
-                        if (dtProfile.Rows.Count >= 1)
+                        try
                         {
-                            foreach (Profile.tblColumnProfileRow dr in dtProfile.Rows)
+                            Profile.tblColumnProfileDataTable dtProfile = profile.tblColumnProfile;
+                            dtProfile.Rows.Clear();
+                            dtProfile.ReadXml(clsConst.profilesFolder + "\\Profiles\\TradesDeliveryPending.col");
+
+                            // With an empty profile, the fitted widths and the default column order
+                            // remain.
+                            if (dtProfile.Rows.Count >= 1)
                             {
-                                // colId is used as the grid column key, so it has to match a bound
-                                // column name.
-                                grdTrades.Columns[dr.colId].VisibleIndex = dr.colPos;
-                                grdTrades.Columns[dr.colId].Width = dr.colWidth;
-                                grdTrades.Columns[dr.colId].Visible = dr.colVisible;
+                                foreach (Profile.tblColumnProfileRow dr in dtProfile.Rows)
+                                {
+                                    // colId is used as the grid column key, so it has to match a
+                                    // bound column name.
+                                    grdTrades.Columns[dr.colId].VisibleIndex = dr.colPos;
+                                    grdTrades.Columns[dr.colId].Width = dr.colWidth;
+                                    grdTrades.Columns[dr.colId].Visible = dr.colVisible;
+                                }
                             }
                         }
-                        grdTrades.EndInit();
+                        finally
+                        {
+                            grdTrades.EndInit();
+                        }
 
                         #endregion
                     }
