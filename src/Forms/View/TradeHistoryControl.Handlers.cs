@@ -120,9 +120,10 @@ namespace WindowsApplication.Forms.View
             this.KeyDown += new KeyEventHandler(frmTrades_KeyDown);
             Profile dtpProfile = new Profile();
             Profile.tblColumnProfileDataTable dtColumnProfile = dtpProfile.tblColumnProfile;
-            // The profile file must exist here; this read is not inside a try block, so an
-            // exception would leave Load unfinished.
-            dtColumnProfile.ReadXml(clsConst.profilesFolder + @"\Profiles\TradesHistory.col");
+            // The profile file is read only when it exists; without it the columns keep their
+            // designer layout.
+            if (System.IO.File.Exists(clsConst.profilesFolder + @"\Profiles\TradesHistory.col"))
+                dtColumnProfile.ReadXml(clsConst.profilesFolder + @"\Profiles\TradesHistory.col");
             if (dtColumnProfile.Rows.Count >= 1)
             {
 
