@@ -138,9 +138,10 @@ namespace WindowsApplication.Forms.View
                     drNet.Buy_Val = Convert.ToDecimal(((dtBuyTrade.NetBuyQty * (dtBuyTrade.AvgPrice / priceQuotationLotSize)).ToString("f0")));
                     drNet.Net_Qty = drNet.Buy_Qty;
                     // Sell-side and market fields start at zero so a buy-only row has no nulls.
-                    // The sell pass and price ticks fill them later.
+                    // The sell pass and price ticks fill them later. Net price is the buy average
+                    // until the sell pass finds sells for the row.
                     drNet.Market_Price = 0; //NO VALUE FOR MKT PRICE
-                    drNet.Net_Price = 0; //<=0
+                    drNet.Net_Price = drNet.Buy_Avg;
                     drNet.Net_Val = 0; //<=0
                     drNet.Sell_Avg = 0; //<=0
                     drNet.Sell_Qty = 0; //<=0
@@ -208,7 +209,7 @@ namespace WindowsApplication.Forms.View
                         drNet.Net_Qty = -1 * drNet.Sell_Qty;
 
                         drNet.Market_Price = 0;
-                        drNet.Net_Price = 0;
+                        drNet.Net_Price = drNet.Sell_Avg;
                         drNet.Net_Val = 0;
                         drNet.Buy_Avg = 0;
                         drNet.Buy_Qty = 0;

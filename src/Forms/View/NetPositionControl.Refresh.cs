@@ -46,7 +46,7 @@ namespace WindowsApplication.Forms.View
                     // client and scrip has both sides.
                     drNetPosition.Net_Qty = drNetPosition.Buy_Qty;
                     drNetPosition.Market_Price = 0;
-                    drNetPosition.Net_Price = 0;
+                    drNetPosition.Net_Price = drNetPosition.Buy_Avg;
                     drNetPosition.Net_Val = 0;
                     drNetPosition.Sell_Avg = 0;
                     drNetPosition.Sell_Qty = 0;
@@ -83,7 +83,7 @@ namespace WindowsApplication.Forms.View
                         // A sell-only position is short, so its net quantity is negative.
                         drNetPosition.Net_Qty = (-1) * drNetPosition.Sell_Qty;
                         drNetPosition.Market_Price = 0;
-                        drNetPosition.Net_Price = 0;
+                        drNetPosition.Net_Price = drNetPosition.Sell_Avg;
                         drNetPosition.Net_Val = 0;
                         drNetPosition.Buy_Avg = 0;
                         drNetPosition.Buy_Qty = 0;
@@ -97,8 +97,7 @@ namespace WindowsApplication.Forms.View
                         drNetPosition.Sell_Avg = Convert.ToDecimal(SellItem.AvgPrice.ToString("f2"));
                         drNetPosition.Sell_Val = Convert.ToDecimal((SellItem.NetSellQty * SellItem.AvgPrice).ToString("f0"));
                         drNetPosition.Net_Qty = drNetPosition.Buy_Qty - drNetPosition.Sell_Qty;
-                        // Net_Price is set only for rows with both buys and sells. Rows with one
-                        // side keep the 0 set above.
+                        // Net_Price takes the average of the side still open, and is 0 when flat.
                         if (drNetPosition.Net_Qty == 0)
                         {
                             drNetPosition.Net_Price = 0;
