@@ -122,7 +122,7 @@ namespace WindowsApplication.Forms.View
 
                 //-----Determined on the market_watch
                 drNet.Market_Price = 0;
-                drNet.Net_Price = 0;
+                drNet.Net_Price = drNet.Buy_Avg;
                 drNet.Net_Val = 0;
                 drNet.Sell_Avg = 0;
                 drNet.Sell_Qty = 0;
@@ -173,7 +173,7 @@ namespace WindowsApplication.Forms.View
                     drNet.Net_Qty = (-1) * drNet.Sell_Qty;
                     //----Determined on the marketwatch
                     drNet.Market_Price = 0;
-                    drNet.Net_Price = 0;
+                    drNet.Net_Price = drNet.Sell_Avg;
                     drNet.Net_Val = 0;
 
                     drNet.Buy_Avg = 0;

@@ -52,7 +52,7 @@ namespace WindowsApplication.Forms.View
                     dr.Buy_Val = Convert.ToDecimal((oData.NetBuyQty * oData.AvgPrice).ToString("f0"));
                     dr.Net_Qty = dr.Buy_Qty;
                     dr.Market_Price = decimal.Zero;
-                    dr.Net_Price = decimal.Zero;
+                    dr.Net_Price = dr.Buy_Avg;
                     dr.Net_Val = decimal.Zero;
                     dr.Sell_Avg = decimal.Zero;
                     dr.Sell_Qty = 0;
@@ -99,7 +99,7 @@ namespace WindowsApplication.Forms.View
                         dr.Sell_Val = Convert.ToDecimal((oData.NetSellQty * oData.AvgPrice).ToString("f0"));
                         dr.Net_Qty = -1 * dr.Sell_Qty;
                         dr.Market_Price = decimal.Zero;
-                        dr.Net_Price = decimal.Zero;
+                        dr.Net_Price = dr.Sell_Avg;
                         dr.Net_Val = decimal.Zero;
                         dr.Buy_Avg = decimal.Zero;
                         dr.Buy_Qty = 0;
